@@ -1,0 +1,34 @@
+namespace Common.StatusMsg
+{
+    /// <summary>
+    /// Returns shared static instances, so every caller for a language gets the same object.
+    /// </summary>
+    public class IStatusMsgCreateFactory
+    {
+        private static IStatusMsg IStatusMsg_zh_CN =  new StatusMsg_zh_CN();
+        private static IStatusMsg IStatusMsg_en_US = new StatusMsg_en_US();
+        /// <summary>
+        /// The "es" entry is built as StatusMsg_zh_CN, so it returns the zh-CN message set.
+        /// </summary>
+        private static IStatusMsg IStatusMsg_es = new StatusMsg_zh_CN();
+
+        public static IStatusMsg IStatusMsgCreate( string Lan)
+        {   
+            // Any unmatched or null code falls back to en-US; matching is exact and
+            // case-sensitive, so "zh-cn" also gets en-US.
+            IStatusMsg obj = IStatusMsg_en_US;
+            switch (Lan)
+            {
+                case "zh-CN":obj = IStatusMsg_zh_CN;
+                    break;
+                case "en-US":
+                    obj = IStatusMsg_en_US;
+                    break;
+                case "es":
+                    obj = IStatusMsg_es;
+                    break;
+            }
+            return obj;
+        }
+    }
+}

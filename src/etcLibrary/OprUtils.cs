@@ -1,0 +1,38 @@
+using Common;
+using Newtonsoft.Json;
+using System;
+
+namespace etcLibrary
+{
+    public partial class OprUtils
+    {
+        /// <summary>
+        /// Posts a charge query. The signature covers only the serialized ReqData, not the envelope
+        /// fields.
+        /// </summary>
+        public static string QryCarParkConsumption(QryCarParkConsumptionReq reqVo)
+        {
+            ReqDTO reqDTO = new ReqDTO();
+            JsonSerializerSettings json = new JsonSerializerSettings
+            {
+                ContractResolver = new Newtonsoft.Json.Serialization.CamelCasePropertyNamesContractResolver(),
+                NullValueHandling = NullValueHandling.Ignore
+            };
+            // ReqData is hashed exactly as serialized here. Changing the settings or property
+            // names breaks the server's signature check.
+            string reqData = JsonConvert.SerializeObject(reqVo, json);
+            reqDTO.ReqData = reqData;
+            string sha256 = Sha256Util.SHA256EncryptString(reqData, Const.key);
+            reqDTO.Signature = sha256;
+            reqDTO.ReqSeq = "1232423543534";
+            reqDTO.ReqTime = DateTime.Now.ToString("yyyyMMddhhmmss");
+            reqDTO.Channel = Const.channel;
+            // Writes the full request, including the signature, to the console.
+            Console.WriteLine(JsonConvert.SerializeObject(reqDTO, json));
+            string str1 = Const.url + Const.qryCarParkConsumption;
+            string str2 = JsonConvert.SerializeObject(reqDTO, json);
+            // Returns "" when the certificate file is missing or the call fails.
+            return SslUtils.PostRequest(str1, str2, Const.keystorefile, Const.keypasswd);
+        }
+    }
+}
