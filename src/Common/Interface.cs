@@ -280,7 +280,7 @@ namespace Common
     /// 多支付货币结算接口处理请求
     /// </summary>
     /// <param name="cfm"></param>
-    public delegate void ReceiveUnSenseMessageHandle(Common.Hardware.UnSensePayOpreate.UnSensePayCfm cfm);
+    public delegate void ReceiveUnSenseMessageHandle(Common.UnSensePayOpreate.UnSensePayCfm cfm);
 
 
     /// <summary>
