@@ -227,10 +227,6 @@ namespace BX_5X1Q_YY
                         if (isfirst)
                         {
                             isfirst = false;
-                            if (_once)
-                            {
-                                Working = false;
-                            }
                         }
                         else
                         {

@@ -7,8 +7,8 @@ namespace Common
         /// <summary>
         /// 通过单件模式存放need this instance.
         /// </summary>
-        public static readonly UnSensePayOpreate instance = new UnSensePayOpreate();
         public static readonly UnSensePayOpreate Instance = new UnSensePayOpreate();
+        public static readonly UnSensePayOpreate instance = Instance;
 
         #region 主动推送--无感支付订单状态
         /// <summary>

@@ -256,12 +256,10 @@ namespace PMS.Common
                     try
                     {
                         // The first pass after Start only clears the flag and does not raise
-                        // Elapsed. For a once timer, Working is also cleared here.
+                        // Elapsed.
                         if (isfirst)
                         {
                             isfirst = false;
-                            if (_once)
-                                Working = false;
                         }
                         else if ((DateTime.Now - _startTime).TotalMilliseconds >= Interval)
                         {
