@@ -21,6 +21,9 @@ namespace Common
         byte[] bufferForServer = new byte[512];
         private void ResendTimer_Elapsed(object sender, EventArgs e)//超时
         {
+            ResendTimer.Elapsed -= new EventHandler<System.EventArgs>(ResendTimer_Elapsed);
+            VIPPayOpreate.Instance.ProcessVipReturn(lastOrder);
+            ResendTimer.Stop();//终止计时线程本身，放在最后
         }
 
         private bool TryConnect(string VipServerIP, string VIPPort)
@@ -33,7 +36,7 @@ namespace Common
                 }
                 clientToVipServer = new TcpClient();
                 clientToVipServer.Connect(VipServerIP, int.Parse(VIPPort));
-                clientToVipServer.GetStream().BeginRead(bufferForServer, 0, 512, new AsyncCallback(ReceiveServerMsg), null);
+                clientToVipServer.GetStream().BeginRead(bufferForServer, 0, 512, new AsyncCallback(ReceiveServerMsg), clientToVipServer);
                 return true;
             }
             catch (Exception err)
@@ -83,7 +86,8 @@ namespace Common
         {
             try
             {
-                Int32 bytes = clientToVipServer.GetStream().EndRead(ar);
+                TcpClient client = (TcpClient)ar.AsyncState;//读取所在的连接，重连后不再是clientToVipServer
+                Int32 bytes = client.GetStream().EndRead(ar);
                 string msg = Encoding.GetEncoding("GB2312").GetString(bufferForServer, 0, bytes); //不一定是512个，数据到属数据
                 if (msg.Trim() != string.Empty)
                 {
@@ -91,7 +95,7 @@ namespace Common
                     ResendTimer.Elapsed -= new EventHandler<System.EventArgs>(ResendTimer_Elapsed);
                     ResendTimer.Stop();
                     VIPPayOpreate.Instance.ProcessVipReturn(order);
-                    clientToVipServer.GetStream().BeginRead(bufferForServer, 0, 512, new AsyncCallback(ReceiveServerMsg), null);//接着接收了
+                    client.GetStream().BeginRead(bufferForServer, 0, 512, new AsyncCallback(ReceiveServerMsg), client);//接着接收了
                 }
                 //else:链接中断就会生成0
             }
