@@ -153,7 +153,7 @@ namespace PMS.Common
         }
 
         /// <summary>
-        /// 拼接写入数据。返回byte数据，用于写卡。
+        /// 拼接写入数据。返回byte数据，用于写卡。每个区域为该字符串的默认编码字节(不超过16字节)，不足补0，与GetZoneInfor相反。
         /// </summary>
         /// <param name="zone0"></param>
         /// <param name="zone1"></param>
@@ -164,6 +164,9 @@ namespace PMS.Common
             byte[] myData0 = new byte[16];
             byte[] myData1 = new byte[16];
             byte[] myData2 = new byte[16];
+            Encoding.Default.GetBytes(zone0, 0, zone0.Length, myData0, 0);
+            Encoding.Default.GetBytes(zone1, 0, zone1.Length, myData1, 0);
+            Encoding.Default.GetBytes(zone2, 0, zone2.Length, myData2, 0);
             // Area n occupies bytes n*16 to n*16+15 of the 48-byte buffer.
             byte[] myAllData = new byte[48];
             myData0.CopyTo(myAllData, 0 * 16);  //复制 字节数组
