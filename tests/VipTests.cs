@@ -84,12 +84,11 @@ namespace Common.Tests
             var listener = new TcpListener(IPAddress.Loopback, 0);
             listener.Start();
             int port = ((IPEndPoint)listener.LocalEndpoint).Port;
-            var accepted = listener.AcceptTcpClientAsync();
             using (new WorkingFolder())
             {
                 Assert.True(ConnectPlateServer.Instance.SendMsgToServer("\u0002开闸\u0003", "127.0.0.1", port.ToString()));
                 var received = new MemoryStream();
-                accepted.Result.GetStream().CopyTo(received);
+                listener.AcceptTcpClient().GetStream().CopyTo(received);
                 Assert.Equal(Encoding.GetEncoding("GB2312").GetBytes("\u0002开闸\u0003"), received.ToArray());
                 listener.Stop();
                 Assert.False(ConnectPlateServer.Instance.SendMsgToServer("msg", "127.0.0.1", port.ToString()));

@@ -7,6 +7,7 @@ using Newtonsoft.Json.Linq;
 using System;
 using System.Collections.Generic;
 using System.Text;
+using System.Xml;
 using WxPayAPI;
 
 
@@ -34,8 +35,24 @@ namespace ScanToPay.AliPay
             }
         }
 
+        /// <summary>
+        /// 从工作目录的AliPayConfig.xml读取配置，根节点下同名子节点赋给Config，没有的保持原值
+        /// </summary>
         private void SetConfig_ByXml()
         {
+            XmlDocument doc = new XmlDocument();
+            doc.Load(@"AliPayConfig.xml");
+            XmlElement root = doc.DocumentElement;
+            string Read(string name, string value) => root[name]?.InnerText ?? value;
+            Config.appID = Read("appID", Config.appID);
+            Config.parkId = Read("parkId", Config.parkId);
+            Config.pid = Read("pid", Config.pid);
+            Config.parkName = Read("parkName", Config.parkName);
+            Config.TagName = Read("TagName", Config.TagName);
+            Config.GoodsName = Read("GoodsName", Config.GoodsName);
+            Config.ali_public_key = Read("ali_public_key", Config.ali_public_key);
+            Config.rsa_private_key = Read("rsa_private_key", Config.rsa_private_key);
+            Config.serverURL = Read("serverURL", Config.serverURL);
         }
 
         /// <summary>
