@@ -25,7 +25,7 @@ namespace etcLibrary
             string sha256 = Sha256Util.SHA256EncryptString(reqData, Const.key);
             reqDTO.Signature = sha256;
             reqDTO.ReqSeq = "1232423543534";
-            reqDTO.ReqTime = DateTime.Now.ToString("yyyyMMddhhmmss");
+            reqDTO.ReqTime = DateTime.Now.ToString("yyyyMMddHHmmss");
             reqDTO.Channel = Const.channel;
             // Writes the full request, including the signature, to the console.
             Console.WriteLine(JsonConvert.SerializeObject(reqDTO, json));

@@ -25,7 +25,7 @@ namespace etcLibrary
             string sha256 = Sha256Util.SHA256EncryptString(reqData, Const.key);
             reqDTO.Signature = sha256;
             reqDTO.ReqSeq = "1232423543534";
-            reqDTO.ReqTime = DateTime.Now.ToString("yyyyMMddhhmmss");
+            reqDTO.ReqTime = DateTime.Now.ToString("yyyyMMddHHmmss");
             reqDTO.Channel = Const.channel;
             string str1 = Const.url + Const.carParkConsumption;
             string str2 = JsonConvert.SerializeObject(reqDTO, json);
