@@ -262,12 +262,12 @@ namespace BX_5X1Q_YY
         /// </summary>
         public void Resume()
         {
+            Working = true;//先于线程恢复，否则线程可能读到false又挂起自己
+            _startTime = DateTime.Now;
             if (_timeThread.ThreadState.ToString().Contains("Suspended"))
             {
                 _timeThread.Resume();
             }
-            Working = true;
-            _startTime = DateTime.Now;
         }
 
         /// <summary>
@@ -281,8 +281,8 @@ namespace BX_5X1Q_YY
                 if (_timeThread == null || _timeThread.IsAlive == false)
                 {
                     InitThread();
+                    isfirst = true;//不要 注释；先于线程启动，否则新线程可能按上次的_startTime立即触发
                     _timeThread.Start();
-                    isfirst = true;//不要 注释
                 }
             }
           

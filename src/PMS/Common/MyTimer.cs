@@ -294,13 +294,14 @@ namespace PMS.Common
         /// </summary>
         public void Resume()
         {
+            // Set before the thread resumes, or it may read Working as false and suspend itself
+            // again. The period restarts from the moment of resuming.
+            Working = true;
+            _startTime = DateTime.Now;
             if (_timeThread.ThreadState.ToString().Contains("Suspended"))
             {
                 _timeThread.Resume();
             }
-            Working = true;
-            // The period restarts from the moment of resuming.
-            _startTime = DateTime.Now;
         }
 
         /// <summary>
@@ -314,8 +315,8 @@ namespace PMS.Common
                 if (_timeThread == null || !_timeThread.IsAlive)
                 {
                     InitThread();
+                    isfirst = true;//先于线程启动，否则新线程可能按上次的_startTime立即触发
                     _timeThread.Start();
-                    isfirst = true;
                 }
             }
             if (_timeThread.ThreadState.ToString().Contains("Suspended"))
