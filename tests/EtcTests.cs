@@ -129,6 +129,8 @@ namespace Common.Tests
             new byte[] { 0x44, 0x01, 0x01 }.CopyTo(f, 113);       // issuer
             f[119] = 1;
             f[134] = 3;                                           // discount type
+            new byte[] { 0, 0, 0x07, 0xD0 }.CopyTo(f, 135);      // original fee 2000
+            new byte[] { 0, 0, 0x01, 0xF4 }.CopyTo(f, 139);      // discount 500
             f[158] = 0xEE;                                        // last discountSpecial byte
             return f;
         }
@@ -152,9 +154,12 @@ namespace Common.Tests
             Assert.Equal("440101", req.IssuerId);
             Assert.Equal(1, req.ObuSign);
             Assert.Equal(3, req.DiscountType);
+            Assert.Equal(2000UL, req.OriFee);
+            Assert.Equal(500UL, req.DiscountFee);
             Assert.EndsWith("EE", req.DiscountSpecial);
             Assert.Null(req.Error);
 
+            req.DiscountCode = "D01";
             var inTime = new DateTime(2024, 1, 2, 1, 0, 0);
             etcLibrary.CarParkConsumptionReq record = ETCPayOpreate.GetCarParkConsumption("SUB01", "ST01", "03", inTime, 12.345m, 124, req);
             Assert.Equal("ID0001", record.Id);
@@ -167,6 +172,10 @@ namespace Common.Tests
             Assert.Equal(1234, record.Fee);
             Assert.Equal(1500UL, record.realFee);
             Assert.Equal(8500UL, record.PostBalance);
+            Assert.Equal(2000, record.OriFee);
+            Assert.Equal(500, record.DiscountFee);
+            Assert.Equal(1500, record.AfterDiscountFee);
+            Assert.Equal("D01", record.DiscountCode);
             Assert.Equal("粤B12345", record.VehicleSignId);
             Assert.Equal(req.CardId, record.CardId);
         }

@@ -839,6 +839,10 @@ namespace Common.Hardware
             ParkConsumption.PostBalance = req.PreBalance - req.AfterDiscountFee;
             ParkConsumption.ParkTime = ParkTime;            //停车时间
             ParkConsumption.DiscountType = req.DiscountType;   //优惠类型
+            ParkConsumption.DiscountCode = req.DiscountCode;
+            ParkConsumption.OriFee = (int)req.OriFee;
+            ParkConsumption.DiscountFee = (int)req.DiscountFee;
+            ParkConsumption.AfterDiscountFee = (int)req.AfterDiscountFee;
             ParkConsumption.CardId = req.CardId;
             ParkConsumption.ObuId = req.ObuId;
             ParkConsumption.VehicleNumber = req.VehicleNumber;               //车牌
