@@ -26,6 +26,10 @@ namespace Common.Tests
                 File.WriteAllText("c.gz", "not compressed again");
                 GZipCompress.Compress(dir);
                 Assert.False(File.Exists("c.gz.gz"));
+                File.Delete("c.gz");
+                GZipCompress.Decompress(dir);
+                Assert.Equal("first", File.ReadAllText("a.txt"));
+                Assert.Equal("second", File.ReadAllText("b.txt"));
                 File.Delete("a.txt");
                 GZipCompress.Decompress(new FileInfo("a.txt.gz"));
                 Assert.Equal("first", File.ReadAllText("a.txt"));
@@ -81,10 +85,10 @@ namespace Common.Tests
         }
 
         [Fact]
-        public void CacheKeepsValuesAndDropsSlidingOnesWhenIdle()
+        public void CacheKeepsValuesAndDropsSlidingAndDatedOnesOnTime()
         {
             WebDataCache.SetCache("plain", 5);
-            WebDataCache.SetCache("dated", "x", DateTime.Now, TimeSpan.FromMinutes(1));
+            WebDataCache.SetCache("dated", "x", DateTime.Now.AddSeconds(-59), TimeSpan.FromMinutes(1));
             WebDataCache.SetCache("sliding", "y", 1);
             Assert.Equal(5, WebDataCache.GetCache("plain"));
             Assert.Equal("x", WebDataCache.GetCache("dated"));
@@ -92,6 +96,7 @@ namespace Common.Tests
             Assert.Null(WebDataCache.GetCache("never set"));
             Thread.Sleep(1500);
             Assert.Null(WebDataCache.GetCache("sliding"));
+            Assert.Null(WebDataCache.GetCache("dated"));
             Assert.Equal(5, WebDataCache.GetCache("plain"));
         }
 

@@ -83,7 +83,7 @@ namespace Common
         /// </summary>
         public static void Decompress(DirectoryInfo dir)
         {
-            foreach (var fileToDecompress in dir.GetFiles()) Decompress(fileToDecompress);
+            foreach (var fileToDecompress in dir.GetFiles("*.gz")) Decompress(fileToDecompress);
         }
 
         /// <summary>

@@ -31,7 +31,7 @@ namespace Common
         /// <param name="timeSpan"></param>
         public static void SetCache(string CacheKey, object objObject, DateTime nowTime, TimeSpan timeSpan)
         {
-            _cache.Set(CacheKey, objObject);
+            _cache.Set(CacheKey, objObject, new MemoryCacheEntryOptions().SetAbsoluteExpiration(nowTime + timeSpan));
         }
 
 
