@@ -16,15 +16,18 @@ namespace Common.Tests
             Assert.True(new BX_Communication().ShowLED("127.0.0.1", controller.Port, areas));
             Assert.True(controller.Frames.TryTake(out LedFrame frame, 3000));
             Assert.True(frame.CrcOk);
+            Assert.Equal(0, frame.AfterFooter);
             return frame;
         }
 
         [Fact]
         public void AreasArriveWithTheirTextPositionAndSound()
         {
-            LedFrame frame = Show(
+            var areas = new[] {
                 new BX_Communication_Base.bx_5k_area_edit { AreaX = 0, AreaY = 0, AreaWidth = 128, AreaHeight = 16, SoundMode = 2, SoundAreaText = "请缴费", AreaText = "粤B12345 欢迎光临" },
-                new BX_Communication_Base.bx_5k_area_edit { AreaX = 64, AreaY = 16, AreaWidth = 64, AreaHeight = 16, AreaText = "余位 20" });
+                new BX_Communication_Base.bx_5k_area_edit { AreaX = 64, AreaY = 16, AreaWidth = 64, AreaHeight = 16, AreaText = "余位 20" } };
+            Show(areas);
+            LedFrame frame = Show(areas);
             Assert.Equal(2, frame.Areas.Count);
             Assert.Equal("粤B12345 欢迎光临", frame.Areas[0].Text);
             Assert.Equal("请缴费", frame.Areas[0].SoundText);
@@ -43,6 +46,10 @@ namespace Common.Tests
             Assert.Equal(text, frame.Areas[0].Text);
             Assert.Equal(0xA5, frame.Areas[0].Width);
             Assert.Equal(0xA6, frame.Areas[0].Height);
+
+            // Longer than the 256 bytes a frame used to be held in, before and after escaping.
+            text = new string('Z', 150) + new string('停', 60);
+            Assert.Equal(text, Show(new BX_Communication_Base.bx_5k_area_edit { AreaWidth = 128, AreaHeight = 16, AreaText = text }).Areas[0].Text);
         }
 
         [Fact]
@@ -52,14 +59,14 @@ namespace Common.Tests
         }
 
         [Fact]
-        public void NoControllerOrPortIsNoError()
+        public void NoControllerOrPortGivesFalse()
         {
             var probe = new TcpListener(IPAddress.Loopback, 0);
             probe.Start();
             int port = ((IPEndPoint)probe.LocalEndpoint).Port;
             probe.Stop();
             var area = new BX_Communication_Base.bx_5k_area_edit { AreaText = "x" };
-            Assert.True(new BX_Communication().ShowLED("127.0.0.1", port, new[] { area }));
+            Assert.False(new BX_Communication().ShowLED("127.0.0.1", port, new[] { area }));
             Assert.False(new BX_Communication_Com().InitLEDComPort("/dev/ttyNONE", 9600));
         }
     }

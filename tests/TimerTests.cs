@@ -42,7 +42,49 @@ namespace Common.Tests
             dynamic timer = Start(bx, true);
             Thread.Sleep(600);
             Assert.Equal(1, count);
+            timer.Resume();
+            Thread.Sleep(400);
+            Assert.Equal(2, count);
+            timer.Start();
+            Thread.Sleep(400);
+            Assert.Equal(3, count);
             timer.Stop();
+            Thread.Sleep(50);
+            Assert.False(timer.IsLive);
+        }
+
+        [Theory]
+        [InlineData(false)]
+        [InlineData(true)]
+        public void SuspendLetsTheRunningHandlerFinish(bool bx)
+        {
+            object gate = new object();
+            var entered = new ManualResetEventSlim();
+            EventHandler<EventArgs> h = (s, e) => { lock (gate) { entered.Set(); Thread.Sleep(300); } };
+            dynamic timer;
+            if (bx) { var t = new BX_5X1Q_YY.MyTimer(100, "t", false, true); t.Elapsed += h; timer = t; }
+            else { var t = new PMS.Common.MyTimer(100, "t", false, true); t.Elapsed += h; timer = t; }
+            timer.Start();
+            Assert.True(entered.Wait(1000));
+            timer.Suspend();
+            Assert.True(Monitor.TryEnter(gate, 1000));
+            Monitor.Exit(gate);
+            Thread.Sleep(100);
+            Assert.True(timer.IsSuspend);
+            timer.Stop();
+        }
+
+        [Theory]
+        [InlineData(false)]
+        [InlineData(true)]
+        public void UnstartedTimerCanBeAskedResumedAndStopped(bool bx)
+        {
+            dynamic timer = bx ? (dynamic)new BX_5X1Q_YY.MyTimer(100, "t", false, true) : new PMS.Common.MyTimer(100, "t", false, true);
+            Assert.False(timer.IsSuspend);
+            timer.Resume();
+            timer.Stop();
+            timer.Dispose();
+            Assert.False(timer.IsLive);
         }
 
         [Theory]
@@ -59,7 +101,10 @@ namespace Common.Tests
             timer.Resume();
             Thread.Sleep(500);
             Assert.InRange(count, 2, 5);
+            timer.Suspend();
             timer.Stop();
+            Thread.Sleep(50);
+            Assert.False(timer.IsLive);
         }
     }
 }

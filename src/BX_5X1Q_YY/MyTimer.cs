@@ -236,8 +236,8 @@ namespace BX_5X1Q_YY
                                 _startTime = DateTime.Now;
                                 if (_once)
                                 {
+                                    Working = false;//先于挂起，否则恢复后线程才置false，又把自己挂起
                                     _timeThread.Suspend();
-                                    Working = false;
                                 }
                             }
                         }
@@ -264,7 +264,7 @@ namespace BX_5X1Q_YY
         {
             Working = true;//先于线程恢复，否则线程可能读到false又挂起自己
             _startTime = DateTime.Now;
-            if (_timeThread.ThreadState.ToString().Contains("Suspended"))
+            if (GetThreadState().Contains("Suspended"))
             {
                 _timeThread.Resume();
             }
@@ -275,9 +275,10 @@ namespace BX_5X1Q_YY
         /// </summary>
         public void Start()
         {
+            this.Working = true;//先于线程恢复，否则挂起的线程读到false又挂起自己
+            _startTime = DateTime.Now;
             if (IsLive == false)
             {
-                this.Working = true;
                 if (_timeThread == null || _timeThread.IsAlive == false)
                 {
                     InitThread();
@@ -290,7 +291,6 @@ namespace BX_5X1Q_YY
             {
                 _timeThread.Resume();
             }
-            _startTime = DateTime.Now;
         }
 
         /// <summary>
@@ -300,6 +300,10 @@ namespace BX_5X1Q_YY
         {
             if (_timeThread != null && _timeThread.IsAlive)
             {
+                if (IsSuspend)
+                {
+                    _timeThread.Resume();//挂起的线程不能Abort
+                }
                 _timeThread.Abort();
                 Working = false;
             }
@@ -315,10 +319,9 @@ namespace BX_5X1Q_YY
 
         public void Suspend()
         {
-            if (_timeThread.IsAlive)
+            if (IsLive)
             {
-                _timeThread.Suspend();
-                Working = false;
+                Working = false;//线程在循环开头自行挂起，不会在执行Elapsed时被冻结
             }
         }
 
@@ -326,7 +329,7 @@ namespace BX_5X1Q_YY
         {
             get
             {
-                if (_timeThread.ThreadState.ToString().Contains("Suspended"))
+                if (GetThreadState().Contains("Suspended"))
                 {                    
                     return true;
                 }

@@ -24,6 +24,8 @@ namespace Stubs
     public class LedFrame
     {
         public bool CrcOk;
+        /// <summary>The bytes that came after the 0x5A footer.</summary>
+        public int AfterFooter;
         public readonly List<LedArea> Areas = new List<LedArea>();
 
         public override string ToString() => (CrcOk ? "frame" : "frame with a bad CRC") + Environment.NewLine + string.Join(Environment.NewLine, Areas);
@@ -60,7 +62,8 @@ namespace Stubs
         static LedFrame Parse(byte[] raw)
         {
             var packet = new List<byte>();
-            for (int i = 8; i < raw.Length && raw[i] != 0x5A; i++)
+            int i = 8;
+            for (; i < raw.Length && raw[i] != 0x5A; i++)
             {
                 if ((raw[i] == 0xA6 || raw[i] == 0x5B) && i + 1 < raw.Length && (raw[i + 1] == 1 || raw[i + 1] == 2))
                 {
@@ -73,11 +76,11 @@ namespace Stubs
                 }
             }
             byte[] p = packet.ToArray();
-            var frame = new LedFrame();
+            var frame = new LedFrame { AfterFooter = raw.Length - i - 1 };
             ushort crc = 0;
-            for (int i = 0; i < p.Length - 2; i++)
+            for (int c = 0; c < p.Length - 2; c++)
             {
-                crc ^= p[i];
+                crc ^= p[c];
                 for (int b = 0; b < 8; b++) crc = (crc & 1) != 0 ? (ushort)((crc >> 1) ^ 0xA001) : (ushort)(crc >> 1);
             }
             frame.CrcOk = p.Length > 2 && p[p.Length - 2] == (crc & 0xFF) && p[p.Length - 1] == crc >> 8;

@@ -16,7 +16,7 @@ namespace LED.BX_5X1Q_YY
         /// <returns></returns>
         public byte[] GetNewSendData(byte[] b)
         {
-            byte[] ts = new byte[256];
+            byte[] ts = new byte[b.Length * 2];//转义后每个byte最多变成2个
             int k = 0;
             byte[] ZeroBuffer = new byte[8];
             ZeroBuffer[0] = 165;
@@ -64,6 +64,7 @@ namespace LED.BX_5X1Q_YY
                 }
             }
             ts[k++] = (byte)'Z';
+            Array.Resize(ref ts, k);//只发送到报尾为止
             return ts;
         }
 
@@ -77,7 +78,12 @@ namespace LED.BX_5X1Q_YY
         public byte[] GetSendData(bx_5k_area_edit[] area_edit)
         {
             BX_Model bx_Model = new BX_Model();//频繁调用 如果卡可以修改成静态的
-            byte[] LEDData = new byte[256]; //最后发送的二进制数据
+            int bufferLen = 256;
+            foreach (bx_5k_area_edit area in area_edit)
+            {
+                bufferLen += 64 + System.Text.Encoding.GetEncoding("GB2312").GetByteCount((area.AreaText ?? "") + area.SoundAreaText);//每个区域的属性和文字
+            }
+            byte[] LEDData = new byte[bufferLen]; //最后发送的二进制数据
             int index = 0; //下标从0计数
             int dataLen = GetHeader(bx_Model, LEDData, ref index);
             GetCmdGroup(area_edit, LEDData, ref index, ref dataLen);
@@ -92,7 +98,7 @@ namespace LED.BX_5X1Q_YY
                 LEDData[index++] = Crc[i]; //赋值 
             LEDData[index++] = bx_Model.footer;
             byte[] return_data = new byte[dataLen + 14 + 11];//规定的长度 11=8(包头）+2(校验值)+1(报尾）
-            Array.Copy(LEDData, 0, return_data, 0, dataLen + 14 + 11); //将byte[256]截取到制定长度
+            Array.Copy(LEDData, 0, return_data, 0, dataLen + 14 + 11); //将LEDData截取到制定长度
             return return_data;
         }
 
@@ -147,8 +153,7 @@ namespace LED.BX_5X1Q_YY
                         LEDData[index++] = value[ii]; //区域长度
                     }
                     LEDData[index++] = bx_data_area.AreaType;
-                    area_edit[i].AreaX = area_edit[i].AreaX / 8;//发送的显示x,y表示字节，所以不能是像素位
-                    bx_data_area.AreaX = Int2Bytes(area_edit[i].AreaX, 2);
+                    bx_data_area.AreaX = Int2Bytes(area_edit[i].AreaX / 8, 2);//发送的显示x,y表示字节，所以不能是像素位；不改调用者的区域
                     for (int ii = 0; ii < bx_data_area.AreaX.Length; ii++)
                     {
                         LEDData[index++] = bx_data_area.AreaX[ii];
@@ -158,8 +163,7 @@ namespace LED.BX_5X1Q_YY
                     {
                         LEDData[index++] = bx_data_area.AreaY[ii];
                     }
-                    area_edit[i].AreaWidth = area_edit[i].AreaWidth / 8;
-                    bx_data_area.AreaWidth = Int2Bytes(area_edit[i].AreaWidth, 2);
+                    bx_data_area.AreaWidth = Int2Bytes(area_edit[i].AreaWidth / 8, 2);
                     for (int ii = 0; ii < bx_data_area.AreaWidth.Length; ii++)
                     {
                         LEDData[index++] = bx_data_area.AreaWidth[ii];
@@ -381,8 +385,7 @@ namespace LED.BX_5X1Q_YY
         /// <returns></returns>
         public bool ShowLED(bx_5k_area_edit[] area_edit)
         {
-            SendMsgToLED(GetSendData(area_edit));
-            return true;
+            return SendMsgToLED(GetSendData(area_edit));
         }
     }
 }
@@ -417,6 +420,7 @@ namespace BX_5X1Q_YY
                 }
                 else
                 {
+                    ClientLEDServer.Close();
                     return false;
                 }
             }
@@ -456,7 +460,8 @@ namespace BX_5X1Q_YY
         /// <param name="b">数据包</param>
         /// <param name="LEDServerIP">LED控制器IP</param>
         /// <param name="port">端口</param>
-        private void SendMsgToLED(byte[] b, string LEDServerIP, int port)
+        /// <returns>true 发送成功，否则不成功</returns>
+        private bool SendMsgToLED(byte[] b, string LEDServerIP, int port)
         {
             try
             {
@@ -470,6 +475,7 @@ namespace BX_5X1Q_YY
                         nwStream.Flush();
                         System.Threading.Thread.Sleep(50);
                         ClientLEDServer.Close();
+                        return true;
                     }
                 }
             }
@@ -477,6 +483,7 @@ namespace BX_5X1Q_YY
             {
                 ClientLEDServer.Close();
             }
+            return false;
         }
 
         /// <summary>
@@ -488,8 +495,7 @@ namespace BX_5X1Q_YY
         /// <returns></returns>
         public bool ShowLED(string IP, int Port, bx_5k_area_edit[] area_edit)
         {
-            SendMsgToLED(GetSendData(area_edit), IP, Port);
-            return true;
+            return SendMsgToLED(GetSendData(area_edit), IP, Port);
         }
 
         #endregion

@@ -269,8 +269,8 @@ namespace PMS.Common
 
                             if (_once)
                             {
+                                Working = false;//先于挂起，否则恢复后线程才置false，又把自己挂起
                                 _timeThread.Suspend();
-                                Working = false;
                             }
                         }
                     }
@@ -298,7 +298,7 @@ namespace PMS.Common
             // again. The period restarts from the moment of resuming.
             Working = true;
             _startTime = DateTime.Now;
-            if (_timeThread.ThreadState.ToString().Contains("Suspended"))
+            if (GetThreadState().Contains("Suspended"))
             {
                 _timeThread.Resume();
             }
@@ -309,9 +309,12 @@ namespace PMS.Common
         /// </summary>
         public void Start()
         {
+            // Working is set and the period restarted before a suspended thread resumes, or it
+            // reads Working as false and suspends itself again.
+            Working = true;
+            _startTime = DateTime.Now;
             if (!IsLive)
             {
-                Working = true;
                 if (_timeThread == null || !_timeThread.IsAlive)
                 {
                     InitThread();
@@ -323,7 +326,6 @@ namespace PMS.Common
             {
                 _timeThread.Resume();
             }
-            _startTime = DateTime.Now;
         }
 
         /// <summary>
@@ -331,9 +333,12 @@ namespace PMS.Common
         /// </summary>
         public void Stop()
         {
-            if (_timeThread.IsAlive)
+            if (IsLive)
             {
-                // After Abort the thread is dead, so a later Start creates a new thread.
+                // A suspended thread cannot be aborted, so it is resumed first. After Abort the
+                // thread is dead, so a later Start creates a new thread.
+                if (IsSuspend)
+                    _timeThread.Resume();
                 _timeThread.Abort();
                 Working = false;
             }
@@ -352,9 +357,10 @@ namespace PMS.Common
         /// </summary>
         public void Suspend()
         {
-            if (_timeThread.IsAlive)
+            if (IsLive)
             {
-                _timeThread.Suspend();
+                // The thread suspends itself at the top of its loop, once a running Elapsed
+                // handler has finished, so it is never frozen holding a lock.
                 Working = false;
             }
         }
@@ -366,7 +372,7 @@ namespace PMS.Common
         {
             get
             {
-                if (_timeThread.ThreadState.ToString().Contains("Suspended"))
+                if (GetThreadState().Contains("Suspended"))
                     return true;
                 return false;
             }
