@@ -111,6 +111,7 @@ namespace Common.Tests
         public void WrongSignKeyIsRefused()
         {
             Const.key = "another-key";
+            Assert.False(ETCPayOpreate.UploadCarParkConsumption(Record("ID-6")));
             Assert.Equal("signature mismatch", (string)JObject.Parse(OprUtils.CarParkConsumption(Record("ID-6")))["message"]);
             Assert.Empty(platform.Records);
             string date = DateTime.Now.ToString("yyyyMMdd");

@@ -7,6 +7,11 @@ namespace etcLibrary
     public partial class OprUtils
     {
         /// <summary>
+        /// 请求流水号，从启动时的毫秒时间戳起每个请求加1，不重复
+        /// </summary>
+        static long reqSeq = DateTimeOffset.Now.ToUnixTimeMilliseconds();
+
+        /// <summary>
         /// Posts a charge query. The signature covers only the serialized ReqData, not the envelope
         /// fields.
         /// </summary>
@@ -24,7 +29,7 @@ namespace etcLibrary
             reqDTO.ReqData = reqData;
             string sha256 = Sha256Util.SHA256EncryptString(reqData, Const.key);
             reqDTO.Signature = sha256;
-            reqDTO.ReqSeq = "1232423543534";
+            reqDTO.ReqSeq = System.Threading.Interlocked.Increment(ref reqSeq).ToString();
             reqDTO.ReqTime = DateTime.Now.ToString("yyyyMMddHHmmss");
             reqDTO.Channel = Const.channel;
             // Writes the full request, including the signature, to the console.

@@ -24,7 +24,7 @@ namespace etcLibrary
             reqDTO.ReqData = reqData;
             string sha256 = Sha256Util.SHA256EncryptString(reqData, Const.key);
             reqDTO.Signature = sha256;
-            reqDTO.ReqSeq = "1232423543534";
+            reqDTO.ReqSeq = System.Threading.Interlocked.Increment(ref reqSeq).ToString();
             reqDTO.ReqTime = DateTime.Now.ToString("yyyyMMddHHmmss");
             reqDTO.Channel = Const.channel;
             string str1 = Const.url + Const.carParkConsumption;

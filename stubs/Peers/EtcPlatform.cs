@@ -1,7 +1,7 @@
 // Stand-in for the ETC platform: an HTTP server on 127.0.0.1 serving the paths of etcLibrary.Const
 // under /etc/etcparking. It checks each request's SHA-256 signature against the sign key it is
-// given, stores uploaded consumption records, answers queries from them and serves a day's
-// records of a sub-station as a zip.
+// given, and that its reqSeq is new and its reqTime current; it stores uploaded consumption records,
+// answers queries from them and serves a day's records of a sub-station as a zip.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -90,7 +90,11 @@ namespace Stubs
             context.Response.Close();
         }
 
-        bool Signed(JObject envelope) => (string)envelope["signature"] == Sign((string)envelope["reqData"]);
+        readonly HashSet<string> sequences = new HashSet<string>();
+
+        /// <summary>A request counts when its signature matches, its reqSeq is new and its reqTime is within 5 minutes of this clock.</summary>
+        bool Signed(JObject envelope) => (string)envelope["signature"] == Sign((string)envelope["reqData"]) && sequences.Add((string)envelope["reqSeq"])
+            && Math.Abs((DateTime.ParseExact((string)envelope["reqTime"], "yyyyMMddHHmmss", null) - DateTime.Now).TotalMinutes) < 5;
 
         static string Refusal(string message) => new JObject { ["status"] = 1, ["message"] = message }.ToString();
 

@@ -873,11 +873,19 @@ namespace Common.Hardware
         /// 主动上传扣费成功的记录（非电子支付）到服务器
         /// </summary>
         /// <param name="carParkConsumptionReq"></param>
+        /// <returns>平台回复了内部订单号才为true</returns>
         public static bool UploadCarParkConsumption(etcLibrary.CarParkConsumptionReq carParkConsumptionReq)
         {
             string Resp = etcLibrary.OprUtils.CarParkConsumption(carParkConsumptionReq);
             ExLog.ETCLog("ETC扣款成功上传数据返回" + Resp);
-            return true;
+            try
+            {
+                return !string.IsNullOrEmpty(Newtonsoft.Json.JsonConvert.DeserializeObject<etcLibrary.CarParkConsumptionRes>(Resp)?.InnerOrderId);
+            }
+            catch (Exception)
+            {
+                return false;//回复不是JSON
+            }
         }
         #endregion
     }
