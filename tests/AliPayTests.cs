@@ -40,6 +40,7 @@ namespace Common.Tests
             Assert.StartsWith("P", barcodeTrade);
             Assert.False(Pay.Instance.AliQueryByTradeNo(barcodeTrade, out string msg, null));
             Assert.Equal("Success1", msg);
+            Assert.Equal("10003", Pay.Instance.Pay(new Pay.PayParameters { total_amount = "8.00", auth_code = "2800002", subject = "exit \"B\" gate", body = @"lane 2\3" }, ref barcodeTrade).code);
             Assert.Contains("Alipay", File.ReadAllText("logs/" + DateTime.Now.ToString("yyyy-MM-dd") + ".log"));
         }
 

@@ -21,6 +21,11 @@ namespace ScanToPay.AliPay
         /// </summary>
         public static readonly AliPay Instance = new AliPay();
 
+        /// <summary>
+        /// 交易号的随机后缀，共用一个，同一毫秒的两笔交易不会取到同一种子
+        /// </summary>
+        private static readonly Random ran = new Random();
+
         private void SetConfig()
         {
             // Errors while loading the configuration are logged and swallowed, and the request
@@ -82,27 +87,27 @@ namespace ScanToPay.AliPay
             if (Config.ali_public_key != null && Config.rsa_private_key != null && Config.appID != null && Config.charset != null)
             {
                 IAopClient aop = new DefaultAopClient(Config.serverURL, Config.appID, GetMerchantPriveteKeyStr(), Config.format, Config.version, Config.sign_type, GetMerchantPublicKeyStr(), Config.charset);
-                Random ran = new Random();
                 // The trade number is TagName, then a 17-digit local timestamp to the millisecond,
                 // then a random number from 0 to 998 padded to three digits. For example, with
                 // TagName "P", 2024-01-02 03:04:05.678 and a random 7, it is
                 // "P20240102030405678007". Two calls in the same millisecond differ only by that
                 // random suffix.
-                out_trade_no = Config.TagName + DateTime.Now.ToString("yyyyMMddHHmmssfff") + ran.Next(0,999).ToString().PadLeft(3, '0');
+                lock (ran)
+                    out_trade_no = Config.TagName + DateTime.Now.ToString("yyyyMMddHHmmssfff") + ran.Next(0,999).ToString().PadLeft(3, '0');
 
 
                 StringBuilder strbiz = new StringBuilder();
-                // The values are concatenated into JSON without escaping, so a quote or backslash
-                // in any field corrupts the request body.
-                strbiz.Append("{\"out_trade_no\":\"" + out_trade_no + "\",");
+                // The text values are written as escaped JSON strings, so a quote or backslash in
+                // them stays part of the value.
+                strbiz.Append("{\"out_trade_no\":" + JsonConvert.ToString(out_trade_no) + ",");
                 strbiz.Append("\"scene\":\"bar_code\",");
-                strbiz.Append("\"auth_code\":\"" + parameters.auth_code + "\",");
-                strbiz.Append("\"timeout_express\":\"" + parameters.timeout_express + "\",");
+                strbiz.Append("\"auth_code\":" + JsonConvert.ToString(parameters.auth_code) + ",");
+                strbiz.Append("\"timeout_express\":" + JsonConvert.ToString(parameters.timeout_express) + ",");
                 // total_amount is written without quotes, so it must already be numeric text such
                 // as "12.50". Any other text breaks the JSON.
                 strbiz.Append("\"total_amount\":" + parameters.total_amount + ",");
-                strbiz.Append("\"subject\":\"" + parameters.subject + "\",");
-                strbiz.Append("\"body\":\"" + parameters.body + "\"}");               
+                strbiz.Append("\"subject\":" + JsonConvert.ToString(parameters.subject) + ",");
+                strbiz.Append("\"body\":" + JsonConvert.ToString(parameters.body) + "}");               
 
                 AlipayTradePayRequest request = new AlipayTradePayRequest { BizContent = strbiz.ToString() };
 
@@ -165,9 +170,9 @@ namespace ScanToPay.AliPay
         public PaymentResponse GetPayQR(PayParameters parameters, out string tradeNo,string clientIP="")
         {
             SetConfig();            
-            // Any subject passed in is replaced, so callers of GetPayQR cannot set their own
-            // subject.
-            parameters.subject = "缴费机停车费" + "|" + Config.parkId + "|" + Config.parkName + "|" + Config.GoodsName;
+            // As in Pay, the park id, park name and goods name follow the caller's subject, or a
+            // fixed prefix when there is none.
+            parameters.subject = (string.IsNullOrEmpty(parameters.subject) ? "缴费机停车费" : parameters.subject) + "|" + Config.parkId + "|" + Config.parkName + "|" + Config.GoodsName;
 
             // Only an address with at least four dot-separated parts contributes its fourth part.
             // The default empty clientIP, or anything shorter, appends nothing.
@@ -180,8 +185,8 @@ namespace ScanToPay.AliPay
             {
                 clientIP = string.Empty;
             }
-            Random ran = new Random();
-            tradeNo = Config.TagName + DateTime.Now.ToString("yyyyMMddHHmmssfff") + ran.Next(0, 999).ToString().PadLeft(3, '0')+clientIP;
+            lock (ran)
+                tradeNo = Config.TagName + DateTime.Now.ToString("yyyyMMddHHmmssfff") + ran.Next(0, 999).ToString().PadLeft(3, '0')+clientIP;
             PaymentResponse output = new PaymentResponse();
 
             if (Config.ali_public_key != null && Config.rsa_private_key != null && Config.appID != null && Config.charset != null)
@@ -242,9 +247,8 @@ namespace ScanToPay.AliPay
                 }
                 catch (Exception ex)
                 {
-                    // The exception text is part of code here, so callers comparing code to
-                    // "10000" or "99999" never match it.
-                    output.code = "99999" + ex.ToString();
+                    // "99999" marks an exception thrown during the call, as in Pay.
+                    output.code = "99999";
                     output.msg = ex.ToString();
                     Log.Debug("Alipay", "异常" + output.msg);
                     return output;
