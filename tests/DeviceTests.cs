@@ -19,9 +19,18 @@ namespace Common.Tests
         {
             card = Path.Combine(folder.Path, "card.bin");
             Environment.SetEnvironmentVariable("MIFARE_CARD_FILE", card);
+            MyVar.config.CardKey = "PARK01";
+            MyVar.config.CardKey_Mxx = "A1B2C3D4E5F6";
         }
 
-        public void Dispose() => folder.Dispose();
+        public void Dispose()
+        {
+            MyVar.config = new Settings();
+            folder.Dispose();
+        }
+
+        /// <summary>The key A the card holds for a sector.</summary>
+        byte[] KeyA(int sector) => File.ReadAllBytes(card).Skip(sector * 64 + 48).Take(6).ToArray();
 
         void NewCard() => File.WriteAllBytes(card, new byte[0]);
 
@@ -39,6 +48,7 @@ namespace Common.Tests
             Assert.True(reader.RequestCard());
             Assert.Equal(0, reader.AuthCard_Mxx(7));
             Assert.Equal(0, reader.AuthCard_Mxx(8));
+            Assert.Equal(new byte[] { 0xA1, 0xB2, 0xC3, 0xD4, 0xE5, 0xF6 }, KeyA(8));
             Assert.True(reader.Write78(Bytes(1), Bytes(100)));
             Assert.True(reader.ReadCard78(out byte[] data7, out byte[] data8));
             Assert.Equal(Bytes(1), data7);
@@ -68,6 +78,7 @@ namespace Common.Tests
             byte[] data = IC.GetMyDataInput("A1234", "区域1", "");
             Assert.Equal(0, IC.WriteCard(5, data));
             Assert.Equal(1, IC.AuthCard(5));
+            Assert.Equal(Encoding.ASCII.GetBytes("PARK01"), KeyA(5));
             Assert.Equal(0, IC.AuthCard(5));
             Assert.Equal(1, IC.WriteCard(5, data));
             Assert.Equal(1, IC.ReadCard(5, out byte[] read));
@@ -97,13 +108,15 @@ namespace Common.Tests
             Assert.Equal(0, IC_M1.ConnectDev_M1());
             Assert.Equal(1, IC_M1.ReadIC_M1(2, out _));
             NewCard();
-            Assert.Equal(1, IC.AuthCard(2));
+            Assert.Equal(2, IC_M1.ReadIC_M1(2, out _));
             Assert.True(IC_M1.AlterKey(2));
+            Assert.Equal(Encoding.ASCII.GetBytes("PARK01"), KeyA(2));
+            Assert.False(IC_M1.AlterKey(2));
             Assert.Equal(0, IC_M1.WriteIC_M1(2, Bytes(1, 16), Bytes(17, 16), Bytes(33, 16)));
             Assert.Equal(0, IC_M1.ReadIC_M1(2, out byte[] read));
             Assert.Equal(Bytes(1), read);
-            Assert.Equal(2, IC_M1.ReadIC_M1(3, out _));
-            Assert.False(IC_M1.AlterKey(3));
+            Assert.Equal(1, IC.AuthCard(3));
+            Assert.Equal(0, IC_M1.ReadIC_M1(3, out _));
             Assert.True(IC_M1.CloseM1());
         }
 

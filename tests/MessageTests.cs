@@ -66,7 +66,8 @@ namespace Common.Tests
             Assert.Empty(process.GetFaultMsg(null, "0"));
             MyVar.config.LanguageType = "0";
             Assert.Equal("Printer", Assert.Single(process.GetFaultMsg("0", "000000000000000000010")).ModuleName);
-            Assert.Equal("OK", Assert.Single(process.GetFaultMsg("000000000000000000010", "short")).FaultMsg);
+            Assert.Empty(process.GetFaultMsg("000000000000000000010", "short"));
+            Assert.Empty(process.GetFaultMsg("000000000000000000010", null));
         }
 
         [Fact]
@@ -75,7 +76,7 @@ namespace Common.Tests
             Assert.Equal("成功", IStatusMsgCreateFactory.IStatusMsgCreate("zh-CN").Status_Success.Message);
             Assert.Equal("Success", IStatusMsgCreateFactory.IStatusMsgCreate("en-US").Status_Success.Message);
             Assert.Equal(200, IStatusMsgCreateFactory.IStatusMsgCreate("es").Status_Success.code);
-            Assert.Equal("成功", IStatusMsgCreateFactory.IStatusMsgCreate("es").Status_Success.Message);
+            Assert.Equal("Success", IStatusMsgCreateFactory.IStatusMsgCreate("es").Status_Success.Message);
             Assert.Same(IStatusMsgCreateFactory.IStatusMsgCreate("en-US"), IStatusMsgCreateFactory.IStatusMsgCreate("zh-cn"));
             Assert.Same(IStatusMsgCreateFactory.IStatusMsgCreate("en-US"), IStatusMsgCreateFactory.IStatusMsgCreate(null));
         }

@@ -33,7 +33,7 @@ namespace Common
             int RSLT = 0;
             Byte[] pTagType = new Byte[2];
             Byte[] pSnr = new Byte[4];
-            Byte[] key = new byte[] { 0x00, 0x00, 0x00, 0x00, 0x00, 0x00 };// 扇区KEY
+            Byte[] key = IC.GetByteData(MyVar.config.CardKey_Mxx, 0);// 扇区KEY，前6个byte
             Byte[] buffer = new Byte[48];
             int RL;
             int RST;
@@ -107,6 +107,7 @@ namespace Common
             Byte[] pSnr = new Byte[4];
             Byte[] keyB = new byte[] { 0xFF, 0xFF, 0xFF, 0xFF, 0xFF, 0xFF };
             Byte[] buffer = new byte[] { 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0xFF, 0x07, 0x80, 0x69, 0xFF, 0xFF, 0xFF, 0xFF, 0xFF, 0xFF, };// 扇区KEY、控制位及keyB
+            Array.Copy(IC.GetByteData(MyVar.config.CardKey_Mxx, 0), buffer, 6);// 扇区KEY用配置密钥
             int RL;
             int RST;
             int LDKL;
@@ -146,7 +147,7 @@ namespace Common
             int RSLT = 0;
             Byte[] pTagType = new Byte[2];
             Byte[] pSnr = new Byte[4];
-            Byte[] key = new byte[] { 0x00, 0x00, 0x00, 0x00, 0x00, 0x00 };// 扇区KEY
+            Byte[] key = IC.GetByteData(MyVar.config.CardKey_Mxx, 0);// 扇区KEY，前6个byte
             int RL;
             int RST;
             int RSTT;

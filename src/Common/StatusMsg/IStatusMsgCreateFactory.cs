@@ -8,9 +8,9 @@ namespace Common.StatusMsg
         private static IStatusMsg IStatusMsg_zh_CN =  new StatusMsg_zh_CN();
         private static IStatusMsg IStatusMsg_en_US = new StatusMsg_en_US();
         /// <summary>
-        /// The "es" entry is built as StatusMsg_zh_CN, so it returns the zh-CN message set.
+        /// StatusMsg_es has no messages yet, so "es" gets the en-US set, like any unmatched code.
         /// </summary>
-        private static IStatusMsg IStatusMsg_es = new StatusMsg_zh_CN();
+        private static IStatusMsg IStatusMsg_es = IStatusMsg_en_US;
 
         public static IStatusMsg IStatusMsgCreate( string Lan)
         {   

@@ -35,21 +35,18 @@ namespace PMS.Common
             {
                 stateOld = 0.ToString().PadLeft(21, '0');
             }
-            // stateNew is dereferenced here before the null check further down, so a null new
-            // state throws at this point.
-            if (stateNew.Length < 21)
+            // A null new state is left to the null check further down.
+            if (stateNew != null && stateNew.Length < 21)
             {
-                // A short new state becomes all zeros. When the old state is also all zeros,
-                // nothing is reported. Otherwise every non-zero old digit is compared against "0".
-                stateNew = 0.ToString().PadLeft(21, '0');
+                // A short new state is not a valid status, so nothing is reported for it.
+                return tips;//状态字符串长度不足时不处理
             }
 
             #region "报警信息处理"
 
             if (stateNew != null)
             {
-                // This can no longer trigger, because stateNew has already been padded to 21
-                // characters.
+                // This can no longer trigger, because a shorter stateNew has already returned.
                 if (stateNew.Length < 20) { return tips; }//状态字符串长度不足20时不处理
 
                 #region"环路报警"

@@ -106,9 +106,9 @@ namespace PMS.Common
             Int32 myCtlWord = 23;  //写卡控制字
             Byte myKeyA1B0 = 1;    //选择密钥类型：A密钥认证   密钥0 1
             Byte[] mySerialByte = { 0x00, 0x00, 0x00, 0x00 };    //卡序列号缓冲区
-            // The key bytes come from the system default encoding of a six-character string. They
-            // must match the key that AuthCard writes to the card.
-            Byte[] myNowAllKey = Encoding.Default.GetBytes("KEY000");    //与卡写密钥一致
+            // The key bytes come from the system default encoding of the configured six-character
+            // key. They must match the key that AuthCard writes to the card.
+            Byte[] myNowAllKey = Encoding.Default.GetBytes(MyVar.config.CardKey);    //与卡写密钥一致
             // The native result is returned unchanged: 1 on success, 0 on failure.
             Int32 myWirteStatus = piccwriteex((byte)myCtlWord, mySerialByte, myAreaNum, myKeyA1B0, myNowAllKey, myData);
             return myWirteStatus;
@@ -129,7 +129,7 @@ namespace PMS.Common
             // that key.
             Byte[] myOldAuthKey = { 0xFF, 0xFF, 0xFF, 0xFF, 0xFF, 0xFF };
 
-            Byte[] myAllKey = Encoding.Default.GetBytes("KEY000");    //与卡写密钥一致      
+            Byte[] myAllKey = Encoding.Default.GetBytes(MyVar.config.CardKey);    //与卡写密钥一致      
             // Returns 1 if the sector key was changed, 0 otherwise.
             int AuthStatus = piccchangesinglekey(myCtlWord, mySerialByte, myAreaNum, myKeyA1B0, myOldAuthKey, myAllKey);
             return AuthStatus;
@@ -145,7 +145,7 @@ namespace PMS.Common
             Int32 myCtlWord = 23;  //控制字
             Byte myKeyA1B0 = 1;    //选择密钥类型：A密钥认证   密钥0 1  
             Byte[] mySerialByte = { 0x00, 0x00, 0x00, 0x00 };
-            Byte[] myNowAllKey = Encoding.Default.GetBytes("KEY000");    //与卡写密钥一致
+            Byte[] myNowAllKey = Encoding.Default.GetBytes(MyVar.config.CardKey);    //与卡写密钥一致
             // The buffer must hold 48 bytes, the three 16-byte areas the native call fills.
             myData = new byte[48];
             Int32 myWirteStatus = piccreadex((byte)myCtlWord, mySerialByte, myAreaNum, myKeyA1B0, myNowAllKey, myData);

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Runtime.InteropServices;
+using System.Text;
 using Common;
 
 namespace PMS.Common
@@ -128,7 +129,7 @@ namespace PMS.Common
                 {
 
                     //设置扇区密钥 16次分别对应16个扇区初始化密钥
-                    byte[] myKey = new byte[6] { 0x4B, 0x45, 0x59, 0x30, 0x30, 0x30 };
+                    byte[] myKey = Encoding.Default.GetBytes(MyVar.config.CardKey);
                     Int32 mymode = 0;
                     Int32 secnr = 0;  //扇区初值                   
 
@@ -316,6 +317,8 @@ namespace PMS.Common
                 {
                     return false;//选卡失败
                 }
+                //新卡扇区仍是出厂A密钥FF，用它认证；之后在finally里装回配置密钥
+                rf_load_key(icdev, 0, sector, new byte[] { 0xFF, 0xFF, 0xFF, 0xFF, 0xFF, 0xFF });
                 if (rf_authentication(icdev, 0, sector) != 0)//注意扇区与密钥不一样，相互就认证不了
                 {
                     return false;//认证失败
@@ -324,7 +327,7 @@ namespace PMS.Common
                 {
                     //将扇区A密钥设置为配置密钥
                     //A密钥，六个字节
-                    byte[] keya = { 0x4B, 0x45, 0x59, 0x30, 0x30, 0x30 };
+                    byte[] keya = Encoding.Default.GetBytes(MyVar.config.CardKey);
                     //B密钥，六个字节
                     byte[] keyb = { 0xFF, 0xFF, 0xFF, 0xFF, 0xFF, 0xFF };
                     // Writes the sector trailer: the new A key, access values 0,0,0,1 with Bk 0,
@@ -342,6 +345,10 @@ namespace PMS.Common
             {
                 ExLog.ExceptionLog(ex.ToString());
                 return false;
+            }
+            finally
+            {
+                rf_load_key(icdev, 0, sector, Encoding.Default.GetBytes(MyVar.config.CardKey));//读写卡仍用配置密钥
             }
         }
 

@@ -273,5 +273,17 @@ namespace PMS.Common
         /// defaults.
         /// </summary>
         public int LanguageMSGType { get; set; }
+
+        /// <summary>
+        /// 扇区配置密钥(6个字符)，IC、IC_M1初始化卡时写入并用它读写卡
+        /// </summary>
+        [XmlElement]
+        public string CardKey { get; set; } = "KEY000";
+
+        /// <summary>
+        /// ICReader(MF_API)的扇区密钥，12位十六进制，初始化卡时写入并用它读写卡
+        /// </summary>
+        [XmlElement]
+        public string CardKey_Mxx { get; set; } = "000000000000";
     }
 }

@@ -23,11 +23,11 @@ namespace PMS.Common
                 if (File.Exists(strXmlFileName))
                 {
                     //开始反序列化 
-                    FileStream fs = new FileStream(strXmlFileName, FileMode.Open);
-                    data = (Settings)serializer.Deserialize(fs);
-                    // Close is skipped if Deserialize throws, which leaves the handle open until
-                    // finalization.
-                    fs.Close();
+                    // The file is closed even when Deserialize throws, so a later save is not blocked.
+                    using (FileStream fs = new FileStream(strXmlFileName, FileMode.Open))
+                    {
+                        data = (Settings)serializer.Deserialize(fs);
+                    }
                 }
             }
             catch (Exception ex)
