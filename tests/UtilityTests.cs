@@ -47,9 +47,9 @@ namespace Common.Tests
             Assert.Equal("XrY7u+Ae7tCTyyK7j1rNww==", encryption.MD5Encrypt("hello world"));
             Assert.Equal("5eb63bbbe01eeed093cb22bb8f5acdc3", encryption.Md532("hello ", "world"));
 
-            string month = encryption.DESEncrypt("month card 粤B1", "12345678");
+            string month = encryption.DESEncrypt("month card 粤B123", "12345678");
             Assert.Matches("^([0-9A-F]{16})+$", month);
-            Assert.Equal("month card 粤B1", encryption.DesDecrypt(month, "12345678").TrimEnd('\0'));
+            Assert.Equal("month card 粤B123", encryption.DesDecrypt(month, "12345678"));
             Assert.Equal("", encryption.DesDecrypt("zz", "12345678"));
 
             Assert.Equal("park 停车", encryption.Decrypt(encryption.Encrypt("park 停车")));

@@ -63,6 +63,7 @@ namespace Common
                         sw.Write(msg);
                         sw.Flush();//刷新
                         result = true;
+                        ResendTimer.Elapsed -= new EventHandler<System.EventArgs>(ResendTimer_Elapsed);//未回复的上一条留下的先去掉，只留一个
                         ResendTimer.Elapsed += new EventHandler<System.EventArgs>(ResendTimer_Elapsed);
                         ResendTimer.Start();
                         lastOrder = msg;

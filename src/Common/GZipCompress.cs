@@ -54,7 +54,7 @@ namespace Common
         /// </summary>
         public static string Compress(string input)
         {
-            return System.Convert.ToBase64String(Compress(System.Text.Encoding.Default.GetBytes(input)));
+            return System.Convert.ToBase64String(Compress(System.Text.Encoding.UTF8.GetBytes(input)));//UTF8，不因系统代码页丢字
         }
 
         /// <summary>
@@ -63,7 +63,7 @@ namespace Common
         public static string Decompress(string input)
         {
             var outBytes = Decompress(System.Convert.FromBase64String(input));
-            return System.Text.Encoding.Default.GetString(outBytes);
+            return System.Text.Encoding.UTF8.GetString(outBytes);
         }
 
         #endregion

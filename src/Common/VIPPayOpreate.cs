@@ -184,8 +184,8 @@ namespace Common
                     if (Type == "GetVIPPayMon")
                     {
                         //返回查询情况
-                        decimal CouponCounts = decimal.Parse(CouponMon);
-                        decimal DiscountCounts = decimal.Parse(DiscountMon);
+                        decimal.TryParse(CouponMon, out decimal CouponCounts);//None或没有的按0
+                        decimal.TryParse(DiscountMon, out decimal DiscountCounts);
                         VipReturn.result = "0";
                         VipReturn.returnValue = DiscountCounts.ToString() + "|" + CouponCounts.ToString();
                         if (ReceiveMessage != null)

@@ -130,9 +130,10 @@ namespace Common
             }
             catch
             {
+                return string.Empty;//不返回解了一半的明文
             }
 
-            return Encoding.UTF8.GetString(ms.ToArray());
+            return Encoding.UTF8.GetString(ms.ToArray()).TrimEnd('\0');//去掉加密时补的0
         }
 
         #endregion

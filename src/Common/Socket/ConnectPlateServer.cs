@@ -60,8 +60,10 @@ namespace Common.Socket
                     }
 
                     else
-
+                    {
+                        clientToServer.Close();
                         return false;
+                    }
 
                 }
                 else
@@ -84,12 +86,18 @@ namespace Common.Socket
         /// <param name="asyncresult"></param>
         private void CallBackMethod(IAsyncResult asyncresult)
         {
+            TcpClient tcpclient = asyncresult.AsyncState as TcpClient;
+            if (tcpclient != clientToServer)
+            {
+                // A timed-out attempt's late callback: its client is closed already, and it must
+                // not signal the attempt now running.
+                return;
+            }
             try
             {
                 // Reset first, so a callback that throws before EndConnect leaves the result
                 // false.
                 IsConnectionSuccessful = false;
-                TcpClient tcpclient = asyncresult.AsyncState as TcpClient;
                 if (tcpclient.Client != null)
                 {
                     tcpclient.EndConnect(asyncresult);
@@ -114,6 +122,7 @@ namespace Common.Socket
         /// <param name="ServerIP"></param>
         /// <param name="Port"></param>
         /// <returns></returns>
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]//同一实例一次只发一条，连接和等待句柄不被另一线程换掉
         public bool SendMsgToServer(string msg, string ServerIP, string Port)
         {
             bool flag = false;
@@ -145,6 +154,10 @@ namespace Common.Socket
                     {
                         clientToServer.Close();
                     }
+                }
+                else
+                {
+                    clientToServer.Close();//空消息不发，也关闭连接
                 }
             }
             return flag;

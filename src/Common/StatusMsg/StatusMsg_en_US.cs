@@ -172,7 +172,7 @@ namespace Common.StatusMsg
         private StatusInfo _Status_Fail_MkgDisNameEmpty = new StatusInfo(296, "The name of project can't be empty");
         private StatusInfo _Status_Fail_NoMkg = new StatusInfo(297, "Not binding the monthly package");
         private StatusInfo _Status_Fail_MkgUsed = new StatusInfo(298, "Some of the monthly package already binding the discount type");
-        private StatusInfo _Status_Fail_InvoiceCountNotEnough = new StatusInfo(299, "票量不足，正在向税务部门申请，请在5个工作日之后再次申请开票");
+        private StatusInfo _Status_Fail_InvoiceCountNotEnough = new StatusInfo(299, "Not enough receipts; more are being requested from the tax office. Please apply again after 5 working days");
         private StatusInfo _Status_Fail_PriceInfoEmpty = new StatusInfo(300, "The price can not be empty");
         private StatusInfo _Status_Fail_DeviceMac_Exist = new StatusInfo(301, "The device's Mac address already exists");
         private StatusInfo _Status_Fail_DeviceName_Exist = new StatusInfo(302, "The device name already exists");
