@@ -8,10 +8,10 @@ namespace Common.Tests
     {
         int count;
 
-        /// <summary>A started 100 ms timer of either class, counting its Elapsed.</summary>
-        dynamic Start(bool bx, bool once)
+        /// <summary>A started 100 ms timer of either class, counting its Elapsed unless given another handler.</summary>
+        dynamic Start(bool bx, bool once, EventHandler<EventArgs> h = null)
         {
-            EventHandler<EventArgs> h = (s, e) => Interlocked.Increment(ref count);
+            h = h ?? ((s, e) => Interlocked.Increment(ref count));
             dynamic timer;
             if (bx) { var t = new BX_5X1Q_YY.MyTimer(100, "t", once, true); t.Elapsed += h; timer = t; }
             else { var t = new PMS.Common.MyTimer(100, "t", once, true); t.Elapsed += h; timer = t; }
@@ -60,11 +60,7 @@ namespace Common.Tests
         {
             object gate = new object();
             var entered = new ManualResetEventSlim();
-            EventHandler<EventArgs> h = (s, e) => { lock (gate) { entered.Set(); Thread.Sleep(300); } };
-            dynamic timer;
-            if (bx) { var t = new BX_5X1Q_YY.MyTimer(100, "t", false, true); t.Elapsed += h; timer = t; }
-            else { var t = new PMS.Common.MyTimer(100, "t", false, true); t.Elapsed += h; timer = t; }
-            timer.Start();
+            dynamic timer = Start(bx, false, (s, e) => { lock (gate) { entered.Set(); Thread.Sleep(300); } });
             Assert.True(entered.Wait(1000));
             timer.Suspend();
             Assert.True(Monitor.TryEnter(gate, 1000));
