@@ -27,17 +27,16 @@ namespace etcLibrary
             // names breaks the server's signature check.
             string reqData = JsonConvert.SerializeObject(reqVo, json);
             reqDTO.ReqData = reqData;
-            string sha256 = Sha256Util.SHA256EncryptString(reqData, Const.key);
-            reqDTO.Signature = sha256;
+            reqDTO.Signature = Sha256Util.SHA256EncryptString(reqData, Const.key);
             reqDTO.ReqSeq = System.Threading.Interlocked.Increment(ref reqSeq).ToString();
             reqDTO.ReqTime = DateTime.Now.ToString("yyyyMMddHHmmss");
             reqDTO.Channel = Const.channel;
             // Writes the full request, including the signature, to the console.
             Console.WriteLine(JsonConvert.SerializeObject(reqDTO, json));
-            string str1 = Const.url + Const.qryCarParkConsumption;
-            string str2 = JsonConvert.SerializeObject(reqDTO, json);
+            string url = Const.url + Const.qryCarParkConsumption;
+            string body = JsonConvert.SerializeObject(reqDTO, json);
             // Returns "" when the certificate file is missing or the call fails.
-            return SslUtils.PostRequest(str1, str2, Const.keystorefile, Const.keypasswd);
+            return SslUtils.PostRequest(url, body, Const.keystorefile, Const.keypasswd);
         }
     }
 }

@@ -15,25 +15,24 @@ namespace etcLibrary
                 ContractResolver = new Newtonsoft.Json.Serialization.CamelCasePropertyNamesContractResolver(),
                 NullValueHandling = NullValueHandling.Ignore
             };
-            string str1 = "";
-            string str2 = "";
+            string signText = "";
+            string fileName = "";
             // The direct channel signs and names files per sub-station. For example, channel C,
             // sub-station 01 and date 20240101 sign "C_01_20240101" and save as "20240101_01.zip".
             if ("ETC_PARK_DIRECT".Equals(reqVo.Channel)) {
-                str1 = reqVo.Channel + "_" + reqVo.SubStation + "_" + reqVo.StlmDate;
-                str2 = reqVo.StlmDate + "_" + reqVo.SubStation + ".zip";
+                signText = reqVo.Channel + "_" + reqVo.SubStation + "_" + reqVo.StlmDate;
+                fileName = reqVo.StlmDate + "_" + reqVo.SubStation + ".zip";
             } else {
                 // Other channels leave out SubStation, in both the signed text and the file name.
-                str1 = reqVo.Channel + "_" + reqVo.StlmDate;
-                str2 = reqVo.StlmDate + "_" + reqVo.Channel + ".zip";
+                signText = reqVo.Channel + "_" + reqVo.StlmDate;
+                fileName = reqVo.StlmDate + "_" + reqVo.Channel + ".zip";
             }
-            string sha256 = Sha256Util.SHA256EncryptString(str1, Const.key);
-            reqVo.Signature = sha256;
+            reqVo.Signature = Sha256Util.SHA256EncryptString(signText, Const.key);
             // The Signature property is serialized together with the other fields.
-            string str3 = JsonConvert.SerializeObject(reqVo, json);
+            string body = JsonConvert.SerializeObject(reqVo, json);
             // Here keystorefile is used as a certificate subject name to look up, not as a file
             // path.
-            return SslUtils.FileRequest(Const.url + Const.downloadBillingFile, str3, Const.keystorefile, str2, Const.filePath);
+            return SslUtils.FileRequest(Const.url + Const.downloadBillingFile, body, Const.keystorefile, fileName, Const.filePath);
         }
     }
 }

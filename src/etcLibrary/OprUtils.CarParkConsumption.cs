@@ -22,16 +22,15 @@ namespace etcLibrary
             // after this line.
             string reqData = JsonConvert.SerializeObject(reqVo, json);
             reqDTO.ReqData = reqData;
-            string sha256 = Sha256Util.SHA256EncryptString(reqData, Const.key);
-            reqDTO.Signature = sha256;
+            reqDTO.Signature = Sha256Util.SHA256EncryptString(reqData, Const.key);
             reqDTO.ReqSeq = System.Threading.Interlocked.Increment(ref reqSeq).ToString();
             reqDTO.ReqTime = DateTime.Now.ToString("yyyyMMddHHmmss");
             reqDTO.Channel = Const.channel;
-            string str1 = Const.url + Const.carParkConsumption;
-            string str2 = JsonConvert.SerializeObject(reqDTO, json);
+            string url = Const.url + Const.carParkConsumption;
+            string body = JsonConvert.SerializeObject(reqDTO, json);
             // Logs the endpoint and the full signed request body before sending.
-            ExLog.ETCLog("ETC扣款成功上传数据入参" + str1 + str2 + "证书" + Const.keystorefile);
-            return SslUtils.PostRequest(str1, str2, Const.keystorefile, Const.keypasswd);
+            ExLog.ETCLog("ETC扣款成功上传数据入参" + url + body + "证书" + Const.keystorefile);
+            return SslUtils.PostRequest(url, body, Const.keystorefile, Const.keypasswd);
         }
     }
 }
