@@ -36,7 +36,7 @@ namespace Common
                 }
                 clientToVipServer = new TcpClient();
                 clientToVipServer.Connect(VipServerIP, int.Parse(VIPPort));
-                clientToVipServer.GetStream().BeginRead(bufferForServer, 0, 512, new AsyncCallback(ReceiveServerMsg), clientToVipServer);
+                clientToVipServer.GetStream().BeginRead(bufferForServer, 0, bufferForServer.Length, new AsyncCallback(ReceiveServerMsg), clientToVipServer);
                 return true;
             }
             catch (Exception err)
@@ -96,7 +96,7 @@ namespace Common
                     ResendTimer.Elapsed -= new EventHandler<System.EventArgs>(ResendTimer_Elapsed);
                     ResendTimer.Stop();
                     VIPPayOpreate.Instance.ProcessVipReturn(order);
-                    client.GetStream().BeginRead(bufferForServer, 0, 512, new AsyncCallback(ReceiveServerMsg), client);//接着接收了
+                    client.GetStream().BeginRead(bufferForServer, 0, bufferForServer.Length, new AsyncCallback(ReceiveServerMsg), client);//接着接收了
                 }
                 //else:链接中断就会生成0
             }

@@ -28,10 +28,10 @@ namespace Common
                     Directory.CreateDirectory(logDirectory + "/ExceptionLog");
                 }
                 string day = DateTime.Now.ToString("yyyy-MM-dd");
-                using (StreamWriter streamWriter2 = new StreamWriter(logDirectory + "/ExceptionLog/" + day + ".txt", true))
+                using (StreamWriter streamWriter = new StreamWriter(logDirectory + "/ExceptionLog/" + day + ".txt", true))
                 {
-                    streamWriter2.WriteLine(string.Format("{0:yyyy-MM-dd HH:mm:ss}", DateTime.Now) + "." + DateTime.Now.Millisecond.ToString() + ex);
-                    streamWriter2.Dispose();
+                    streamWriter.WriteLine(string.Format("{0:yyyy-MM-dd HH:mm:ss}", DateTime.Now) + "." + DateTime.Now.Millisecond.ToString() + ex);
+                    streamWriter.Dispose();
                 }
             }
             catch (Exception e)
@@ -51,10 +51,10 @@ namespace Common
                     Directory.CreateDirectory(logDirectory + "/ExceptionLog_Other");
                 }
                 string day = DateTime.Now.ToString("yyyy-MM-dd");
-                using (StreamWriter streamWriter2 = new StreamWriter(logDirectory + "/ExceptionLog_Other/" + day + ".txt", true))
+                using (StreamWriter streamWriter = new StreamWriter(logDirectory + "/ExceptionLog_Other/" + day + ".txt", true))
                 {
-                    streamWriter2.WriteLine(string.Format("{0:yyyy-MM-dd HH:mm:ss}", DateTime.Now) + "." + DateTime.Now.Millisecond.ToString() + ex);
-                    streamWriter2.Dispose();
+                    streamWriter.WriteLine(string.Format("{0:yyyy-MM-dd HH:mm:ss}", DateTime.Now) + "." + DateTime.Now.Millisecond.ToString() + ex);
+                    streamWriter.Dispose();
                 }
             }
             catch (Exception e)
@@ -173,10 +173,10 @@ namespace Common
                     Directory.CreateDirectory(logDirectory + "/CheckoutLog");
                 }
                 string dd = DateTime.Now.ToString("yyyy-MM");
-                using (StreamWriter streamWriter2 = new StreamWriter(logDirectory + "/CheckoutLog/" + dd + ".txt", true))
+                using (StreamWriter streamWriter = new StreamWriter(logDirectory + "/CheckoutLog/" + dd + ".txt", true))
                 {
-                    streamWriter2.WriteLine(string.Format("{0:yyyy-MM-dd HH:mm:ss}", DateTime.Now) + "." + DateTime.Now.Millisecond.ToString() + ex);
-                    streamWriter2.Dispose();
+                    streamWriter.WriteLine(string.Format("{0:yyyy-MM-dd HH:mm:ss}", DateTime.Now) + "." + DateTime.Now.Millisecond.ToString() + ex);
+                    streamWriter.Dispose();
                 }
             }
             catch
@@ -196,10 +196,10 @@ namespace Common
                     Directory.CreateDirectory(logDirectory + "/HQLog");
                 }
                 string day = DateTime.Now.ToString("yyyy-MM-dd");
-                using (StreamWriter streamWriter2 = new StreamWriter(logDirectory + "/HQLog/" + day + ".txt", true))
+                using (StreamWriter streamWriter = new StreamWriter(logDirectory + "/HQLog/" + day + ".txt", true))
                 {
-                    streamWriter2.WriteLine(string.Format("{0:yyyy-MM-dd HH:mm:ss}", DateTime.Now) + "." + DateTime.Now.Millisecond.ToString() + ex);
-                    streamWriter2.Dispose();
+                    streamWriter.WriteLine(string.Format("{0:yyyy-MM-dd HH:mm:ss}", DateTime.Now) + "." + DateTime.Now.Millisecond.ToString() + ex);
+                    streamWriter.Dispose();
                 }
             }
             catch
@@ -221,7 +221,7 @@ namespace Common
                     Directory.CreateDirectory(logDirectory + "/CommunicationLog/" + DateTime.Now.ToString("yyyyMM"));
                 }
                 string dd = DateTime.Now.ToString("yyyy-MM-dd");
-                using (StreamWriter streamWriter2 = new StreamWriter(logDirectory + "/CommunicationLog/" + DateTime.Now.ToString("yyyyMM") + "/" + dd + ".txt", true))
+                using (StreamWriter streamWriter = new StreamWriter(logDirectory + "/CommunicationLog/" + DateTime.Now.ToString("yyyyMM") + "/" + dd + ".txt", true))
                 {
                     string receiveMsg_write, sendMsg_write;
                     string[] oldValue = { ((char)2).ToString(), ((char)3).ToString(), ((char)29).ToString(), ((char)31).ToString() }, newValue = { "<", ">", ";", "=" };
@@ -232,18 +232,18 @@ namespace Common
                     if (showMsg != null)
                     {
                         if (showMsg.Count > 0)
-                            streamWriter2.WriteLine(string.Format("{0:yyyy-MM-dd HH:mm:ss}", DateTime.Now) + "." + DateTime.Now.Millisecond.ToString() + "Display:" + showMsg[0]);
+                            streamWriter.WriteLine(string.Format("{0:yyyy-MM-dd HH:mm:ss}", DateTime.Now) + "." + DateTime.Now.Millisecond.ToString() + "Display:" + showMsg[0]);
                         for (int i = 1; i < showMsg.Count; i++)
                         {
-                            streamWriter2.WriteLine(string.Format("{0:yyyy-MM-dd HH:mm:ss}", DateTime.Now) + "." + DateTime.Now.Millisecond.ToString() + showMsg[i]);
+                            streamWriter.WriteLine(string.Format("{0:yyyy-MM-dd HH:mm:ss}", DateTime.Now) + "." + DateTime.Now.Millisecond.ToString() + showMsg[i]);
                         }
                     }
                     if (receiveMsg_write != "")
-                        streamWriter2.WriteLine(string.Format("{0:yyyy-MM-dd HH:mm:ss}", DateTime.Now) + "." + DateTime.Now.Millisecond.ToString() + "ReceiveMsg:" + receiveMsg_write);
+                        streamWriter.WriteLine(string.Format("{0:yyyy-MM-dd HH:mm:ss}", DateTime.Now) + "." + DateTime.Now.Millisecond.ToString() + "ReceiveMsg:" + receiveMsg_write);
                     if (sendMsg_write != "")
-                        streamWriter2.WriteLine(string.Format("{0:yyyy-MM-dd HH:mm:ss}", DateTime.Now) + "." + DateTime.Now.Millisecond.ToString() + " SendMsg:" + sendMsg_write);
-                    streamWriter2.WriteLine();
-                    streamWriter2.Dispose();
+                        streamWriter.WriteLine(string.Format("{0:yyyy-MM-dd HH:mm:ss}", DateTime.Now) + "." + DateTime.Now.Millisecond.ToString() + " SendMsg:" + sendMsg_write);
+                    streamWriter.WriteLine();
+                    streamWriter.Dispose();
                 }
             }
             catch
@@ -589,10 +589,10 @@ namespace Common
                     Directory.CreateDirectory(logDirectory + "/HKLog");
                 }
                 string day = DateTime.Now.ToString("yyyy-MM-dd");
-                using (StreamWriter streamWriter2 = new StreamWriter(logDirectory + "/HKLog/" + day + ".txt", true))
+                using (StreamWriter streamWriter = new StreamWriter(logDirectory + "/HKLog/" + day + ".txt", true))
                 {
-                    streamWriter2.WriteLine(string.Format("{0:yyyy-MM-dd HH:mm:ss}", DateTime.Now) + "." + DateTime.Now.Millisecond.ToString() + ex);
-                    streamWriter2.Dispose();
+                    streamWriter.WriteLine(string.Format("{0:yyyy-MM-dd HH:mm:ss}", DateTime.Now) + "." + DateTime.Now.Millisecond.ToString() + ex);
+                    streamWriter.Dispose();
                 }
             }
             catch
@@ -712,10 +712,10 @@ namespace Common
                     Directory.CreateDirectory(logDirectory + "/" + fileName);
                 }
                 string day = DateTime.Now.ToString("yyyy-MM-dd");
-                using (StreamWriter streamWriter2 = new StreamWriter(logDirectory + "/" + fileName + "/" + day + ".txt", true))
+                using (StreamWriter streamWriter = new StreamWriter(logDirectory + "/" + fileName + "/" + day + ".txt", true))
                 {
-                    streamWriter2.WriteLine(string.Format("{0:yyyy-MM-dd HH:mm:ss}", DateTime.Now) + "." + DateTime.Now.Millisecond.ToString() + str);
-                    streamWriter2.Dispose();
+                    streamWriter.WriteLine(string.Format("{0:yyyy-MM-dd HH:mm:ss}", DateTime.Now) + "." + DateTime.Now.Millisecond.ToString() + str);
+                    streamWriter.Dispose();
                 }
             }
             catch (Exception e)
@@ -840,10 +840,10 @@ namespace Common
                     Directory.CreateDirectory(logDirectory + "/ThirdLog");
                 }
                 string day = DateTime.Now.ToString("yyyy-MM-dd");
-                using (StreamWriter streamWriter2 = new StreamWriter(logDirectory + "/ThirdLog/" + day + ".txt", true))
+                using (StreamWriter streamWriter = new StreamWriter(logDirectory + "/ThirdLog/" + day + ".txt", true))
                 {
-                    streamWriter2.WriteLine(string.Format("{0:yyyy-MM-dd HH:mm:ss}", DateTime.Now) + "." + DateTime.Now.Millisecond.ToString() + ex);
-                    streamWriter2.Dispose();
+                    streamWriter.WriteLine(string.Format("{0:yyyy-MM-dd HH:mm:ss}", DateTime.Now) + "." + DateTime.Now.Millisecond.ToString() + ex);
+                    streamWriter.Dispose();
 
                 }
             }

@@ -17,8 +17,8 @@ namespace Common
                 message = GZipCompress.Decompress(message);
 
                 #region 得到datas内容
-                JObject job1 = JObject.Parse(message);
-                string strDatas = job1["datas"].ToString();
+                JObject root = JObject.Parse(message);
+                string strDatas = root["datas"].ToString();
 
                 JObject jo = JObject.Parse(strDatas);
                 #endregion

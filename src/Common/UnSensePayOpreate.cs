@@ -34,37 +34,37 @@ namespace Common
                 int PayChannel = 0;
                 foreach (string item in param)
                 {
-                    string[] item1 = item.Split(new char[] { (char)0x1F }, StringSplitOptions.None);
-                    if (item1.Length == 2 && item1[1] != "None")
+                    string[] pair = item.Split(new char[] { (char)0x1F }, StringSplitOptions.None);
+                    if (pair.Length == 2 && pair[1] != "None")
                     {
-                        switch (item1[0])
+                        switch (pair[0])
                         {
                             case "Msg":
-                                Msg = item1[1];
+                                Msg = pair[1];
                                 break;
                             case "Type":
-                                Type = item1[1];
+                                Type = pair[1];
                                 break;
                             case "Verdict":
-                                Verdict = item1[1];
+                                Verdict = pair[1];
                                 break;
                             case "ErrorCode":
-                                ErrorCode = item1[1];
+                                ErrorCode = pair[1];
                                 break;
                             case "SerialNum":
-                                SerialNum = item1[1];
+                                SerialNum = pair[1];
                                 break;
                             case "CarNo":
-                                CarNo = item1[1];
+                                CarNo = pair[1];
                                 break;
                             case "ID":
-                                IDPC = item1[1];
+                                IDPC = pair[1];
                                 break;
                             case "Amount":
-                                Amount = item1[1];
+                                Amount = pair[1];
                                 break;
                             case "PayChannel":
-                                PayChannel = int.Parse(item1[1]);
+                                PayChannel = int.Parse(pair[1]);
                                 break;
                         }
                     }

@@ -55,7 +55,7 @@ namespace Common
             {
                 string strSend = Convert.ToChar(0x02).ToString();
                 strSend = strSend + (Msg == null ? "Msg" + chrSpilt + "None" + chrEnd : "Msg" + chrSpilt + Msg + chrEnd);
-                strSend = strSend + (Type1 == null ? "Type" + chrSpilt + "None" + chrEnd : "Type" + chrSpilt + Type1 + chrEnd);
+                strSend = strSend + (TypeAutoPay == null ? "Type" + chrSpilt + "None" + chrEnd : "Type" + chrSpilt + TypeAutoPay + chrEnd);
                 strSend = strSend + "CarType" + chrSpilt + paramVip.CarType.ToString() + chrEnd;
                 strSend = strSend + "CondType" + chrSpilt + paramVip.CondType.ToString() + chrEnd;
                 strSend = strSend + "CondValue" + chrSpilt + paramVip.CondValue.ToString() + chrEnd;
@@ -130,43 +130,43 @@ namespace Common
                 VipParamReturn VipReturn = new VipParamReturn();
                 foreach (string item in param)
                 {
-                    string[] item1 = item.Split(new char[] { (char)0x1F }, StringSplitOptions.None); //替换每一项的值
-                    if (item1.Length == 2 && item1[1] != "None")
+                    string[] pair = item.Split(new char[] { (char)0x1F }, StringSplitOptions.None); //替换每一项的值
+                    if (pair.Length == 2 && pair[1] != "None")
                     {
-                        switch (item1[0])
+                        switch (pair[0])
                         {
                             case "Msg":
-                                Msg = item1[1];
+                                Msg = pair[1];
                                 break;
                             case "Type":
-                                Type = item1[1];
+                                Type = pair[1];
                                 break;
                             case "Verdict":
-                                Verdict = item1[1];
+                                Verdict = pair[1];
                                 break;
                             case "CarType":
-                                CarType = item1[1];
+                                CarType = pair[1];
                                 break;
                             case "Plate":
-                                Plate = item1[1];
+                                Plate = pair[1];
                                 break;
                             case "DiscountMon":
-                                DiscountMon = item1[1];
+                                DiscountMon = pair[1];
                                 break;
                             case "CouponMon":
-                                CouponMon = item1[1];
+                                CouponMon = pair[1];
                                 break;
                             case "AutoPayMon":
-                                AutoPayMon = item1[1];
+                                AutoPayMon = pair[1];
                                 break;
                             case "ID":
-                                IDPC = item1[1];
+                                IDPC = pair[1];
                                 break;
                             case "CondValue":
-                                CondValue = item1[1];
+                                CondValue = pair[1];
                                 break;
                             case "ErrorCode":
-                                ErrorCode = item1[1];
+                                ErrorCode = pair[1];
                                 break;
                         }
                     }
@@ -258,6 +258,6 @@ namespace Common
 
         string Msg = "Req";
         string Type = "GetVIPPayMon";
-        string Type1 = "VIPAutoPay";
+        string TypeAutoPay = "VIPAutoPay";
     }
 }

@@ -80,15 +80,15 @@ namespace Common
 
             cs.FlushFinalBlock();
 
-            StringBuilder builder2 = new StringBuilder();
+            StringBuilder builder = new StringBuilder();
 
-            foreach (byte num in ms.ToArray())
+            foreach (byte b in ms.ToArray())
             {
-                builder2.AppendFormat("{0:X2}", num);
+                builder.AppendFormat("{0:X2}", b);
             }
             ms.Dispose();
             cs.Dispose();
-            return builder2.ToString();
+            return builder.ToString();
         }
 
         /// <summary>

@@ -104,7 +104,7 @@ namespace Common.DalraRio
          *       command: 0x01:一致响一分钟 0x02:一致响一秒 0x03:间隔响一秒（1秒响，1秒  不响 5停） 0x04:关闭报警
          * 返回： 0：成功  -1：失败 其他:参数错误信息
          * 说明： 本函数发送完毕之后，库内部线程会检测报警发送状态，
-         *       并通过幻境：OnSendCommandEvent报告。此过程一般1秒。
+         *       并通过回调：OnSendCommandEvent报告。此过程一般1秒。
         */
         [DllImport("libdsroadgate.dll", EntryPoint = "SendCommand_CShapCB", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
         public static extern int interface_SendCommandCB(string ip, int command, SendCommandEventHandler handler);
@@ -114,7 +114,7 @@ namespace Common.DalraRio
          *       angle：报警方式
          * 返回： 0：成功  -1：失败 其他:参数错误信息
          * 说明： 本函数发送完毕之后，库内部线程会检测报警发送状态，
-         *       并通过幻境：OnSendSpecCommandEvent报告。此过程一般1秒。
+         *       并通过回调：OnSendSpecCommandEvent报告。此过程一般1秒。
         */
         [DllImport("libdsroadgate.dll", EntryPoint = "SendSpecCommand_CShapCB", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
         public static extern int interface_SendSpecCommandCB(string ip, int command, int angle, SendSpecCommandEventHandler handler);

@@ -27,21 +27,21 @@ namespace Common.Hardware
         /// ignored. A frame must start with STX and end with ETX. Bytes 11-12 hold the command code
         /// and bytes 14-15 the status; other command codes are ignored.
         /// </summary>
-        public static void ProcessReturn(byte[] msg1,string endPoint)
+        public static void ProcessReturn(byte[] frame,string endPoint)
         {
-            if (msg1 == null || msg1.Length < 16)
+            if (frame == null || frame.Length < 16)
             {
                 return;
             }
-            if (msg1[0]== STX && msg1[msg1.Length-1]== ETX)
+            if (frame[0]== STX && frame[frame.Length-1]== ETX)
             {
-                if (msg1[11] == 0xB0 && msg1[12] == 0xA1)
+                if (frame[11] == 0xB0 && frame[12] == 0xA1)
                 {//查询OBU信息
-                    ProcessOBU(msg1, endPoint);
+                    ProcessOBU(frame, endPoint);
                 }
-                else if (msg1[11] == 0xB0 && msg1[12] == 0xA3)
+                else if (frame[11] == 0xB0 && frame[12] == 0xA3)
                 {//BCD码方式停车场消费
-                    ProcessPayMon(msg1, endPoint);
+                    ProcessPayMon(frame, endPoint);
                 }
             }
             
@@ -50,17 +50,17 @@ namespace Common.Hardware
         /// <summary>
         /// 电子支付消费
         /// </summary>
-        /// <param name="msg1"></param>
+        /// <param name="frame"></param>
         /// <param name="endPoint"></param>
-        private static void ProcessPayMon(byte[] msg1,string endPoint)
+        private static void ProcessPayMon(byte[] frame,string endPoint)
         {
             CarParkConsumptionReq carParkConsumptionReq = new CarParkConsumptionReq();
 
-            if (msg1[14] == 0 && msg1[15] == 0)
+            if (frame[14] == 0 && frame[15] == 0)
             {
                 // The last field, DiscountSpecial, ends at offset 158, so 159 bytes is the
                 // smallest frame that can be read without going out of range.
-                if (msg1.Length < 159)
+                if (frame.Length < 159)
                 {
                     return;
                 }
@@ -70,7 +70,7 @@ namespace Common.Hardware
                 byte[] ID = new byte[28];
                 for (int i = 0; i < 28; i++)
                 {
-                    ID[i] = msg1[index++];
+                    ID[i] = frame[index++];
                 }
                 // Text fields are zero padded, so NULs are removed after decoding with the
                 // platform default encoding.
@@ -79,7 +79,7 @@ namespace Common.Hardware
                 byte[] VehiclePlate_12 = new byte[12];
                 for (int i = 0; i < 12; i++)
                 {
-                    VehiclePlate_12[i] = msg1[index++];
+                    VehiclePlate_12[i] = frame[index++];
                 }
                 //车牌号
                 carParkConsumptionReq.VehicleNumber = Encoding.Default.GetString(VehiclePlate_12).Trim().Replace("\0", "");
@@ -88,7 +88,7 @@ namespace Common.Hardware
                 byte[] OutTime = new byte[7];
                 for (int i = 0; i < 7; i++)
                 {
-                    OutTime[i] = msg1[index++];
+                    OutTime[i] = frame[index++];
                 }
                 // The seven time bytes are BCD, so their hex digits are the decimal digits. For
                 // example, bytes 0x12 0x34 produce "1234".
@@ -97,7 +97,7 @@ namespace Common.Hardware
                 byte[] PayMon = new byte[4];
                 for (int i = 0; i < 4; i++)
                 {
-                    PayMon[i] = msg1[index++];
+                    PayMon[i] = frame[index++];
                 }
                 // The fee is four bytes, most significant byte first, in the same units as
                 // PreBalance. GetCarParkConsumption subtracts one from the other.
@@ -106,75 +106,75 @@ namespace Common.Hardware
                 byte[] Surplus = new byte[4];
                 for (int i = 0; i < 4; i++)
                 {
-                    Surplus[i] = msg1[index++];
+                    Surplus[i] = frame[index++];
                 }
                 carParkConsumptionReq.PreBalance = Byte4Int(Surplus);
 
                 byte[] CashId = new byte[10];
                 for (int i = 0; i < 10; i++)
                 {
-                    CashId[i] = msg1[index++];
+                    CashId[i] = frame[index++];
                 }
                 carParkConsumptionReq.CardId = ByteToString(CashId, 0);
 
                 byte[] ETCNum = new byte[8];
                 for (int i = 0; i < 8; i++)
                 {
-                    ETCNum[i] = msg1[index++];
+                    ETCNum[i] = frame[index++];
                 }
                 carParkConsumptionReq.ObuId = ByteToString(ETCNum, 0);
 
                 byte[] VehicleColor = new byte[2];
                 for (int i = 0; i < 2; i++)
                 {
-                    VehicleColor[i] = msg1[index++];
+                    VehicleColor[i] = frame[index++];
                 }
                 // The two bytes are turned into hex text and then parsed as a decimal number. For
                 // example, 0x00 0x12 gives "0012", which becomes 12.
                 carParkConsumptionReq.VehicleColor = Convert.ToInt32(ByteToString(VehicleColor, 0));
 
-                carParkConsumptionReq.VehicleType = Convert.ToInt32(msg1[index++]);
-                carParkConsumptionReq.VehicleClass = Convert.ToInt32(msg1[index++]);
+                carParkConsumptionReq.VehicleType = Convert.ToInt32(frame[index++]);
+                carParkConsumptionReq.VehicleClass = Convert.ToInt32(frame[index++]);
 
                 byte[] TransNo = new byte[2];
                 for (int i = 0; i < 2; i++)
                 {
-                    TransNo[i] = msg1[index++];
+                    TransNo[i] = frame[index++];
                 }
                 carParkConsumptionReq.TransNo = ByteToString(TransNo, 0);
 
                 byte[] TerminalTransNo = new byte[4];
                 for (int i = 0; i < 4; i++)
                 {
-                    TerminalTransNo[i] = msg1[index++];
+                    TerminalTransNo[i] = frame[index++];
                 }
                 carParkConsumptionReq.TerminalTransNo = ByteToString(TerminalTransNo, 0);
 
                 byte[] Tac = new byte[4];
                 for (int i = 0; i < 4; i++)
                 {
-                    Tac[i] = msg1[index++];
+                    Tac[i] = frame[index++];
                 }
                 carParkConsumptionReq.Tac = ByteToString(Tac, 0);
 
                 byte[] TransType = new byte[1];
                 for (int i = 0; i < 1; i++)
                 {
-                    TransType[i] = msg1[index++];
+                    TransType[i] = frame[index++];
                 }
                 carParkConsumptionReq.TransType = ByteToString(TransType, 0);
 
                 byte[] TerminalNo = new byte[6];
                 for (int i = 0; i < 6; i++)
                 {
-                    TerminalNo[i] = msg1[index++];
+                    TerminalNo[i] = frame[index++];
                 }
                 carParkConsumptionReq.TerminalNo = ByteToString(TerminalNo, 0);
 
                 byte[] ServiceType = new byte[1];
                 for (int i = 0; i < 1; i++)
                 {
-                    ServiceType[i] = msg1[index++];
+                    ServiceType[i] = frame[index++];
                 }
 
                 // Flag 1 drops the leading zero, so the single byte 0x05 becomes "5" rather than
@@ -183,7 +183,7 @@ namespace Common.Hardware
                 byte[] AlgorithmIdentifier = new byte[1];
                 for (int i = 0; i < 1; i++)
                 {
-                    AlgorithmIdentifier[i] = msg1[index++];
+                    AlgorithmIdentifier[i] = frame[index++];
                 }
                 carParkConsumptionReq.AlgorithmIdentifier = ByteToString(AlgorithmIdentifier, 1);
 
@@ -193,54 +193,54 @@ namespace Common.Hardware
                 byte[] IssuerId = new byte[3];
                 for (int i = 0; i < 3; i++)
                 {
-                    IssuerId[i] = msg1[index++];
+                    IssuerId[i] = frame[index++];
                 }
                 carParkConsumptionReq.IssuerId = ByteToString(IssuerId, 0);
 
                 byte[] ObuIssuerId = new byte[3];
                 for (int i = 0; i < 3; i++)
                 {
-                    ObuIssuerId[i] = msg1[index++];
+                    ObuIssuerId[i] = frame[index++];
                 }
                 carParkConsumptionReq.ObuIssuerId = ByteToString(ObuIssuerId, 0);
 
-                carParkConsumptionReq.ObuSign = Convert.ToInt32(msg1[index++]);
+                carParkConsumptionReq.ObuSign = Convert.ToInt32(frame[index++]);
 
                 byte[] OperatorId = new byte[6];
                 for (int i = 0; i < 6; i++)
                 {
-                    OperatorId[i] = msg1[index++];
+                    OperatorId[i] = frame[index++];
                 }
                 carParkConsumptionReq.OperatorId = ByteToString(OperatorId, 0);
 
                 byte[] SAC2 = new byte[8];
                 for (int i = 0; i < 8; i++)
                 {
-                    SAC2[i] = msg1[index++];
+                    SAC2[i] = frame[index++];
                 }
                 carParkConsumptionReq.SAC2 = ByteToString(SAC2, 0);
 
-                carParkConsumptionReq.DiscountType = Convert.ToInt32(msg1[index++]);
+                carParkConsumptionReq.DiscountType = Convert.ToInt32(frame[index++]);
 
 
                 byte[] OriFee = new byte[4];
                 for (int i = 0; i < 4; i++)
                 {
-                    OriFee[i] = msg1[index++];
+                    OriFee[i] = frame[index++];
                 }
                 carParkConsumptionReq.OriFee = Byte4Int(OriFee);
 
                 byte[] DiscountFee = new byte[4];
                 for (int i = 0; i < 4; i++)
                 {
-                    DiscountFee[i] = msg1[index++];
+                    DiscountFee[i] = frame[index++];
                 }
                 carParkConsumptionReq.DiscountFee = Byte4Int(DiscountFee);
 
                 byte[] DiscountSpecial = new byte[16];
                 for (int i = 0; i < 16; i++)
                 {
-                    DiscountSpecial[i] = msg1[index++];
+                    DiscountSpecial[i] = frame[index++];
                 }
                 // DiscountSpecial fills offsets 143-158, which is the last byte the 159-byte
                 // length check covers.
@@ -258,7 +258,7 @@ namespace Common.Hardware
             {
                 // The status is shown as four hex digits. For example, bytes 0x10 0x02 give
                 // "1002".
-                carParkConsumptionReq.Error = "OBU扣款错误码:" + msg1[14].ToString("X").PadLeft(2, '0') + msg1[15].ToString("X").PadLeft(2, '0');
+                carParkConsumptionReq.Error = "OBU扣款错误码:" + frame[14].ToString("X").PadLeft(2, '0') + frame[15].ToString("X").PadLeft(2, '0');
                 carParkConsumptionReq.endPoint = endPoint;
                 if (ReceiveETCPayMessage != null)
                 {
@@ -273,15 +273,15 @@ namespace Common.Hardware
         /// <summary>
         /// OBU查余额
         /// </summary>
-        /// <param name="msg1"></param>
+        /// <param name="frame"></param>
         /// <param name="endPoint"></param>
-        private static void ProcessOBU(byte[] msg1,string endPoint)
+        private static void ProcessOBU(byte[] frame,string endPoint)
         {
-            OBUInfo OBUInfo = new OBUInfo();
-            if (msg1[14] == 0 && msg1[15] == 0)
+            OBUInfo obuInfo = new OBUInfo();
+            if (frame[14] == 0 && frame[15] == 0)
             {
                 // 16 header bytes + 12 plate bytes + 4 balance bytes = 32.
-                if (msg1.Length < 32)
+                if (frame.Length < 32)
                 {
                     return;
                 }
@@ -289,32 +289,32 @@ namespace Common.Hardware
                 byte[] plateMsg = new byte[12];
                 for (int i = 0; i < 12; i++)
                 {
-                    plateMsg[i] = msg1[index++];
+                    plateMsg[i] = frame[index++];
                 }
-                OBUInfo.plateMsg = Encoding.Default.GetString(plateMsg).Trim().Replace("\0", "");
+                obuInfo.plateMsg = Encoding.Default.GetString(plateMsg).Trim().Replace("\0", "");
 
                 byte[] leftMon = new byte[4];
                 for (int i = 0; i < 4; i++)
                 {
-                    leftMon[i] = msg1[index++];
+                    leftMon[i] = frame[index++];
                 }
                 // The balance is sent in fen and converted to yuan. For example, 0x00 0x00 0x27
                 // 0x10 is 10000, which becomes 100.00.
-                OBUInfo.leftMon = (decimal)Byte4Int(leftMon) / 100;
-                OBUInfo.endPoint = endPoint;
+                obuInfo.leftMon = (decimal)Byte4Int(leftMon) / 100;
+                obuInfo.endPoint = endPoint;
                 if (ReceiveETCPayMessage != null)
                 {
-                    ReceiveETCPayMessage(0, OBUInfo);
+                    ReceiveETCPayMessage(0, obuInfo);
                 }
             }
             else
             {
-                OBUInfo.Error = "OBU错误码:" + msg1[14].ToString("X").PadLeft(2, '0') + msg1[15].ToString("X").PadLeft(2, '0');
-                OBUInfo.endPoint = endPoint;
+                obuInfo.Error = "OBU错误码:" + frame[14].ToString("X").PadLeft(2, '0') + frame[15].ToString("X").PadLeft(2, '0');
+                obuInfo.endPoint = endPoint;
 
                 if (ReceiveETCPayMessage != null)
                 {
-                    ReceiveETCPayMessage(0, OBUInfo);
+                    ReceiveETCPayMessage(0, obuInfo);
                 }
             }
 
@@ -423,13 +423,13 @@ namespace Common.Hardware
 
             BytePacket[index++] = ETX;
 
-            byte[] BytePacket1 = new byte[index];
+            byte[] packet = new byte[index];
             for (int i = 0; i < index; i++)
             {
                 DataMsg += " " + BytePacket[i].ToString("X").PadLeft(2, '0');
-                BytePacket1[i] = BytePacket[i];
+                packet[i] = BytePacket[i];
             }
-            return BytePacket1;
+            return packet;
 
         }
 
@@ -480,9 +480,8 @@ namespace Common.Hardware
 
 
             //Dest_IIN 停车场公司代码 12 字节（字符串）
-            var ParkCompany = payMonEtcParams.ParkCompany;
             // Text longer than 12 bytes is cut to 12; shorter text is padded with zero bytes.
-            var ParkCompanyBytes = Encoding.UTF8.GetBytes(ParkCompany);
+            var ParkCompanyBytes = Encoding.UTF8.GetBytes(payMonEtcParams.ParkCompany);
             for (int i = 0; i < 12; i++)
             {
                 if (i >= ParkCompanyBytes.Length)
@@ -496,8 +495,7 @@ namespace Common.Hardware
             }
 
             //Dest 停车场代码 12 字节（字符串）
-            var ParkCode = payMonEtcParams.ParkCode;
-            var ParkCodeBytes = Encoding.UTF8.GetBytes(ParkCode);
+            var ParkCodeBytes = Encoding.UTF8.GetBytes(payMonEtcParams.ParkCode);
             for (int i = 0; i < 12; i++)
             {
                 if (i >= ParkCodeBytes.Length)
@@ -511,8 +509,7 @@ namespace Common.Hardware
             }
 
             //Device_ID 设备号 12 字节（字符串）
-            var ParkDevAdr = payMonEtcParams.ParkDevAdr.PadLeft(12, '0');
-            var ParkDevAdrBytes = Encoding.UTF8.GetBytes(ParkDevAdr);
+            var ParkDevAdrBytes = Encoding.UTF8.GetBytes(payMonEtcParams.ParkDevAdr.PadLeft(12, '0'));
             for (int i = 0; i < 12; i++)
             {
                 if (i >= ParkDevAdrBytes.Length)
@@ -541,27 +538,24 @@ namespace Common.Hardware
             }
 
             //离场时间 4 字节（整型）
-            int LeaveTime = payMonEtcParams.LeaveTime;
             byte[] LeaveDT_4 = new byte[4];
-            Int4Byte(LeaveTime, ref LeaveDT_4);
+            Int4Byte(payMonEtcParams.LeaveTime, ref LeaveDT_4);
             for (int i = 3; i >= 0; i--)
             {
                 BytePacket[index++] = LeaveDT_4[i];
             }
 
             //收费金额 4 字节（整型）
-            int PayMon = payMonEtcParams.PayMon; //扣款金额，单位分
             byte[] PayMon_4 = new byte[4];
-            Int4Byte(PayMon, ref PayMon_4);
+            Int4Byte(payMonEtcParams.PayMon, ref PayMon_4); //扣款金额，单位分
             for (int i = 3; i >= 0; i--)
             {
                 BytePacket[index++] = PayMon_4[i];
             }
 
             //车牌号 12 字节（字符串）
-            var VehiclePlate = payMonEtcParams.PlateNo;
             // The plate is encoded as GB2312 and truncated or zero-padded to 12 bytes.
-            byte[] VehiclePlate_12 = Encoding.GetEncoding("GB2312").GetBytes(VehiclePlate);
+            byte[] VehiclePlate_12 = Encoding.GetEncoding("GB2312").GetBytes(payMonEtcParams.PlateNo);
             for (int i = 0; i < 12; i++)
             {
                 if (i > VehiclePlate_12.Length - 1)
@@ -582,13 +576,13 @@ namespace Common.Hardware
 
             BytePacket[index++] = ETX;
 
-            byte[] BytePacket1 = new byte[index];
+            byte[] packet = new byte[index];
             for (int i = 0; i < index; i++)
             {
                 DataMsg += " " + BytePacket[i].ToString("X").PadLeft(2, '0');
-                BytePacket1[i] = BytePacket[i];
+                packet[i] = BytePacket[i];
             }
-            return BytePacket1;
+            return packet;
         }
 
         /// <summary>

@@ -125,7 +125,7 @@ namespace Common.Socket
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]//同一实例一次只发一条，连接和等待句柄不被另一线程换掉
         public bool SendMsgToServer(string msg, string ServerIP, string Port)
         {
-            bool flag = false;
+            bool sent = false;
             if (TryConnect(ServerIP, Port))
             {
                 if (msg.Length > 0)
@@ -139,7 +139,7 @@ namespace Common.Socket
                         mywriter.Write(msg);
                         //向服务器端发送
                         mywriter.Flush();
-                        flag = true;
+                        sent = true;
                         ExLog.CommunicationLog("", "向" + ServerIP + ":" + Port + "发送" + msg, null);
                         // Short pause after flushing, before the socket is closed.
                         Thread.Sleep(50);
@@ -147,7 +147,7 @@ namespace Common.Socket
                     }
                     catch (Exception ex)
                     {
-                        flag = false;
+                        sent = false;
                         ExLog.ExceptionLog(ex.ToString());
                     }
                     finally
@@ -160,7 +160,7 @@ namespace Common.Socket
                     clientToServer.Close();//空消息不发，也关闭连接
                 }
             }
-            return flag;
+            return sent;
         }
     }
 

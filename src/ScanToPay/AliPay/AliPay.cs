@@ -192,14 +192,12 @@ namespace ScanToPay.AliPay
             if (Config.ali_public_key != null && Config.rsa_private_key != null && Config.appID != null && Config.charset != null)
             {
                 IAopClient aop = new DefaultAopClient(Config.serverURL, Config.appID, GetMerchantPriveteKeyStr(), Config.format, Config.version, Config.sign_type, GetMerchantPublicKeyStr(), Config.charset);
-                string out_trade_no = tradeNo;
-
                 AlipayTradePrecreateModel carmodel = new AlipayTradePrecreateModel()
                 {
                     Body = parameters.body,
                     Subject = parameters.subject,
                     TotalAmount = parameters.total_amount,
-                    OutTradeNo = out_trade_no
+                    OutTradeNo = tradeNo
                 };
 
                 AlipayTradePrecreateRequest request = new AlipayTradePrecreateRequest();
@@ -318,7 +316,6 @@ namespace ScanToPay.AliPay
                 if (!AliQueryByTradeNo(tradeNo, out msg, configInfo))
                 {
                     SetConfig();
-                    PaymentResponse output = new PaymentResponse();
                     if (Config.ali_public_key != null && Config.rsa_private_key != null && Config.appID != null && Config.charset != null)
                     {
                         // The format is passed as an empty string here and in the query, unlike
@@ -328,8 +325,7 @@ namespace ScanToPay.AliPay
                         strbiz.Append("{\"out_trade_no\":\"" + tradeNo + "\"}");
                         AlipayTradeCancelRequest request = new AlipayTradeCancelRequest();
                         request.BizContent = strbiz.ToString();
-                        AlipayTradeCancelResponse response;
-                        response = aop.Execute(request);
+                        AlipayTradeCancelResponse response = aop.Execute(request);
                         if (response.Code != "10000")
                         {
                             // Code, Msg, SubCode, SubMsg and Action are joined with no separator
@@ -421,7 +417,6 @@ namespace ScanToPay.AliPay
             try
             {
                 SetConfig();
-                PaymentResponse output = new PaymentResponse();
                 if (Config.ali_public_key != null && Config.rsa_private_key != null && Config.appID != null && Config.charset != null)
                 {
                     DefaultAopClient aop = new DefaultAopClient(Config.serverURL, Config.appID, GetMerchantPriveteKeyStr(),
