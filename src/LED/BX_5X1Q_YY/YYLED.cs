@@ -18,43 +18,43 @@ namespace LED.BX_5X1Q_YY
         {
             byte[] ts = new byte[b.Length * 2];//转义后每个byte最多变成2个
             int k = 0;
-            byte[] ZeroBuffer = new byte[8];
-            ZeroBuffer[0] = 165;
-            ZeroBuffer[1] = 165;
-            ZeroBuffer[2] = 165;
-            ZeroBuffer[3] = 165;
-            ZeroBuffer[4] = 165;
-            ZeroBuffer[5] = 165;
-            ZeroBuffer[6] = 165;
-            ZeroBuffer[7] = 165;
+            byte[] HeaderBuffer = new byte[8];
+            HeaderBuffer[0] = 165;
+            HeaderBuffer[1] = 165;
+            HeaderBuffer[2] = 165;
+            HeaderBuffer[3] = 165;
+            HeaderBuffer[4] = 165;
+            HeaderBuffer[5] = 165;
+            HeaderBuffer[6] = 165;
+            HeaderBuffer[7] = 165;
             for (int m = 0; m < 8; m++)
             {
-                ts[k++] = ZeroBuffer[m];  //数据头8个165
+                ts[k++] = HeaderBuffer[m];  //数据头8个165
             }
             for (int i = 8; i < b.Length - 1; i++)
             {
-                if (b[i] == (byte)165)
+                if (b[i] == 165)
                 {
                     ts[k] = 0xA6;
-                    ts[k + 1] = (byte)0x2;
+                    ts[k + 1] = 0x2;
                     k += 2;
                 }
-                else if (b[i] == (byte)0xA6)
+                else if (b[i] == 0xA6)
                 {
                     ts[k] = 0xA6;
-                    ts[k + 1] = (byte)0x1;
+                    ts[k + 1] = 0x1;
                     k += 2;
                 }
                 else if (b[i] == 90)
                 {
                     ts[k] = 91;
-                    ts[k + 1] = (byte)0x2;
+                    ts[k + 1] = 0x2;
                     k += 2;
                 }
-                else if (b[i] == (byte)0x5b)
+                else if (b[i] == 0x5b)
                 {
                     ts[k] = 0x5b;
-                    ts[k + 1] = (byte)0x1;
+                    ts[k + 1] = 0x1;
                     k += 2;
                 }
                 else
@@ -143,7 +143,7 @@ namespace LED.BX_5X1Q_YY
                         }
                         if (area_edit[i].SoundMode == 1)
                         {
-                            sendLen += (3);
+                            sendLen += 3;
                         }
                     }
                     dataLen += sendLen;
@@ -251,7 +251,7 @@ namespace LED.BX_5X1Q_YY
         /// <summary>
         /// 组织数据头的方法
         /// </summary>
-        /// <param name="lEDData"></param>
+        /// <param name="LEDData"></param>
         /// <param name="index"></param>
         /// <returns></returns>
         public int GetHeader(BX_Model bx_Model, byte[] LEDData, ref int index)
@@ -282,7 +282,7 @@ namespace LED.BX_5X1Q_YY
 
             int dataLen = 7;
 
-            bx_header.DataLen = Int2Bytes(7, 2);
+            bx_header.DataLen = Int2Bytes(dataLen, 2);
             //插入发送数据长度
             for (int i = 0; i < bx_header.DataLen.Length; i++)
             {

@@ -90,9 +90,8 @@ namespace PMS.Common
             // concatenating onto null yields just the digits.
             for (int i = 0; i < str.Length; i++)
             {
-                s = s + (string)str[i].ToString().ToUpper();
+                s = s + str[i].ToString().ToUpper();
             }
-            str.ToUpper();
             return s;
         }
 
@@ -148,8 +147,8 @@ namespace PMS.Common
             Byte[] myNowAllKey = Encoding.Default.GetBytes(MyVar.config.CardKey);    //与卡写密钥一致
             // The buffer must hold 48 bytes, the three 16-byte areas the native call fills.
             myData = new byte[48];
-            Int32 myWirteStatus = piccreadex((byte)myCtlWord, mySerialByte, myAreaNum, myKeyA1B0, myNowAllKey, myData);
-            return myWirteStatus;
+            Int32 myReadStatus = piccreadex((byte)myCtlWord, mySerialByte, myAreaNum, myKeyA1B0, myNowAllKey, myData);
+            return myReadStatus;
         }
 
         /// <summary>
@@ -275,18 +274,18 @@ namespace PMS.Common
         /// <summary>
         /// 将 3个区域的byte数据 转换为 48字节的byte数据  用于写卡
         /// </summary>
-        /// <param name="zero0"></param>
-        /// <param name="zero1"></param>
-        /// <param name="zero2"></param>
+        /// <param name="zone0"></param>
+        /// <param name="zone1"></param>
+        /// <param name="zone2"></param>
         /// <returns></returns>
-        public static byte[] GetByteAllData(byte[] zero0, byte[] zero1, byte[] zero2)
+        public static byte[] GetByteAllData(byte[] zone0, byte[] zone1, byte[] zone2)
         {
             // Each zone should be 16 bytes. A longer zone0 or zone1 spills into the next zone, and
             // a longer zone2 throws.
             byte[] dataByte = new byte[48];
-            zero0.CopyTo(dataByte, 0 * 16);
-            zero1.CopyTo(dataByte, 1 * 16);
-            zero2.CopyTo(dataByte, 2 * 16);
+            zone0.CopyTo(dataByte, 0 * 16);
+            zone1.CopyTo(dataByte, 1 * 16);
+            zone2.CopyTo(dataByte, 2 * 16);
             return dataByte;
         }
 

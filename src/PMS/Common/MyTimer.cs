@@ -68,7 +68,7 @@ namespace PMS.Common
         /// <summary>
         /// interval is in seconds.
         /// </summary>
-        public MyTimer(int interval, string name) : this(interval, name, false, (object[])null)
+        public MyTimer(int interval, string name) : this(interval, name, false, null)
         {
         }
         /// <summary>
@@ -81,7 +81,7 @@ namespace PMS.Common
         {
         }
 
-        public MyTimer(int interval, string name, bool once) : this(interval, name, once, (object[])null)
+        public MyTimer(int interval, string name, bool once) : this(interval, name, once, null)
         {
         }
         /// <summary>
