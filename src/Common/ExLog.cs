@@ -102,7 +102,7 @@ namespace Common
 
             }
         }
-        public static void APILog(string v)
+        public static void APILog(string msg)
         {
             try
             {
@@ -113,7 +113,7 @@ namespace Common
                 string day = DateTime.Now.ToString("yyyy-MM-dd");
                 using (StreamWriter streamWriter = new StreamWriter(logDirectory + "/APILog/" + day + ".txt", true))
                 {
-                    streamWriter.WriteLine(string.Format("{0:yyyy-MM-dd HH:mm:ss}", DateTime.Now) + "." + DateTime.Now.Millisecond.ToString() + v);
+                    streamWriter.WriteLine(string.Format("{0:yyyy-MM-dd HH:mm:ss}", DateTime.Now) + "." + DateTime.Now.Millisecond.ToString() + msg);
                     streamWriter.Dispose();
 
                 }
@@ -752,9 +752,9 @@ namespace Common
             {
             }
         }
-        public static void PlateResult(string v1, bool v2 = false, string devAdr = "", string strplateno = "")
+        public static void PlateResult(string msg, bool v2 = false, string devAdr = "", string strplateno = "")
         {
-            PlateResult(v1);
+            PlateResult(msg);
         }
 
         /// <summary>

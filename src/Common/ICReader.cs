@@ -150,17 +150,17 @@ namespace Common
             Byte[] key = IC.GetByteData(MyVar.config.CardKey_Mxx, 0);// 扇区KEY，前6个byte
             int RL;
             int RST;
-            int RSTT;
+            int LRL;
             int LDKL;
             int ATHL;
             RL = IC_Mxx.MF_Request(_icdev, REQ_ALL, pTagType);
             RST = IC_Mxx.MF_Anticoll(_icdev, pSnr);
-            RSTT = IC_Mxx.MF_Select(_icdev, pSnr);
+            LRL = IC_Mxx.MF_Select(_icdev, pSnr);
             LDKL = IC_Mxx.MF_LoadKey(_icdev, key);
             ATHL = IC_Mxx.MF_Authentication(_icdev, 0x00, (byte)(block * 4), pSnr);
             RSLT = IC_Mxx.MF_Write(_icdev, (byte)(block * 4), 3, data);
 
-            if (RL + RST + RSTT + LDKL + ATHL + RSLT == 0)
+            if (RL + RST + LRL + LDKL + ATHL + RSLT == 0)
             {
                 RSLT = 0;
 
